@@ -1,0 +1,880 @@
+namespace SybeRix
+{
+    using AMACWebServerCustomLayer;
+    using AMACWebServerLogic;
+    using DataModel;
+    using Logger;
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.Configuration;
+    using System.IO;
+    using System.Linq;
+    using System.Net;
+    using System.Net.Security;
+    using System.Security.Cryptography.X509Certificates;
+
+    public class TextChatCustomClass
+    {
+
+        private static Logger.Logger log = new Logger.Logger(typeof(TextChatCustomClass));
+        /// <summary>
+        /// Turns a chat callback request into an agent interaction on the agent's device. It
+        /// returns "0" when the agent has no device, otherwise "1", even if the model update or the
+        /// desktop event fails, because both are caught and only logged.
+        /// </summary>
+        public string TextChatCallbackReceived(string srno, string sessionid, string agent, string OtherData)
+        {
+            log.Debug("TextChatCallbackReceived:" + srno + ":" + sessionid + ":" + agent + ":" + OtherData);
+
+            string DeviceID = AMACWebServerCustomLayer.AMACCustomLayer.GetDeviceIDForAgentID(agent);
+            if (string.IsNullOrWhiteSpace(DeviceID)) return "0";
+
+            List<object> ListInstances = new List<object>();
+            TextChatDataTuple<string, string, string> newInstance = new TextChatDataTuple<string, string, string>(srno, sessionid, OtherData);
+
+            ListInstances.Add(newInstance);
+
+            string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances.ToList());
+
+            // The interaction is created before OtherData is parsed. Bad JSON therefore still
+            // leaves an interaction and still raises both events below, just without SubSessionId
+            // or SubChannel.
+            int interactionID = AMACWebServerCustomLayer.AMACCustomLayer.CreateDummyVoiceInteraction(DeviceID);
+
+            try
+            {
+
+
+                // The deserialise call expects a flat JSON object of string values. A nested value
+                // or an array throws and skips the whole model update.
+                Dictionary<string, string> dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(OtherData);
+                // A missing SOURCEINDICATOR key gives null, and null concatenates as empty, so the
+                // channel becomes just "_Callback". For example, a SOURCEINDICATOR of "WEB" gives
+                // "WEB_Callback".
+                string sourceIndicator = dict.FirstOrDefault(x => x.Key == "SOURCEINDICATOR").Value;
+                string callbackChannel = sourceIndicator + "_Callback";
+                log.Debug("callbackChannel" + callbackChannel);
+                AMACWebServerLogic.Interactions.Interaction interaction = AMACCustomLayer.GetInteraction(DeviceID, interactionID.ToString());
+                interaction.InteractionData.SubSessionId = sessionid;
+                interaction.InteractionData.SubChannel = callbackChannel;
+            }
+            catch (Exception)
+            {
+                log.Error("error while update model values for callback interaction");
+            }
+
+            // The stored custom-layer event is added before the desktop is told. Both carry the
+            // same JSON payload, and the UI event also names the same interaction ID.
+            AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(DeviceID, interactionID, "TextChatCallbackReceivedEvent", jsonDataValue);
+
+            try
+            {
+                log.Debug("Calling InvokeAgentSessionEvent for " + DeviceID + ":" + interactionID.ToString());
+                // If no session is found for the device, the member call below throws and is
+                // caught, so the stored event remains but no incoming-chat event reaches the
+                // desktop.
+                AgentSession agentSession = AMACWebServerLogic.AgentSessionManager.GetAgentSesison(DeviceID);
+
+                CustomLayerRepeatablePriorityEvent eventData = new CustomLayerRepeatablePriorityEvent()
+                {
+                    JsonData = jsonDataValue
+                };
+                ((IUIEvent)eventData).EventName = "Custom_TextChatCallbackReceivedEvent";
+                ((IUIEvent)eventData).InteractionID = interactionID;
+
+                agentSession.InvokeAgentSessionEvent("TextChatIncomingEvent", null, null, null, null, new DataModel.InvokeOtherData() { IUIEvent = eventData }, eventData, Convert.ToString(interactionID));
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in calling InvokeAgentSessionEvent", e);
+            }
+
+
+            return "1";
+        }
+
+        /// <summary>
+        /// Loads up to 90 days of virtual-assistant chat for the customer keyed by cif and raises
+        /// eventName on the interaction with the flattened records. vaSessionid is only logged, and
+        /// SessionId is sent empty, so history from all sessions comes back.
+        /// </summary>
+        public void TextChat_LoadVAChatHistory(string deviceid, string interactionid, string eventName, string vaSessionid, string cif)
+        {
+            log.Debug("TextChat_LoadVAChatHistory:" + deviceid + ":" + interactionid + ":" + vaSessionid + ":" + cif + ":" + eventName);
+
+            try
+            {
+                FentetorInKaiHistory.HTTPEndpointbinding epb = new FentetorInKaiHistory.HTTPEndpointbinding();
+
+                // This is also a process-wide setting, and every SOAP method here sets it again
+                // before its call.
+                ServicePointManager.Expect100Continue = true;
+
+                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();				
+				
+                // Every .cer file in the folder is attached as a client certificate and also
+                // serves as a pin for the server check. An empty folder sends none, and the
+                // default validation callback stays in force unless another call has already set
+                // it. A missing folder or setting throws, which the catch below logs.
+                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+				
+				string soiRqClientId = ConfigurationManager.AppSettings["SOIRqClientId"].ToString();
+				string soiRqClientCtry = ConfigurationManager.AppSettings["SOIRqClientCtry"].ToString();
+				string soiOrgCode = ConfigurationManager.AppSettings["SOIOrgCode"].ToString();
+				log.Debug("TextChat_LoadVAChatHistory: soiRqClientId: " + soiRqClientId + " soiRqClientCtry: " + soiRqClientCtry + " soiOrgCode: " + soiOrgCode);
+				
+                if (certificates.Length != 0)
+                {                                  
+					foreach (string file in certificates)
+                    {
+                        log.Debug("Debugging https issue:loading " + file);
+                        X509Certificate cert = new X509Certificate(file);
+                        cert.Import(file);
+
+                        epb.ClientCertificates.Add(cert);
+
+                        // ServicePointManager is process-wide, so this callback replaces any other
+                        // validation callback for every HTTPS request the server makes, not just
+                        // this binding. It is assigned only when at least one .cer file exists.
+                        ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                        log.Debug("Debugging https issue:loaded " + file);
+                    }
+                }
+				
+				// The message ID has one-second resolution, so two requests in the same second get
+				// the same MsgUID.
+				string msgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
+                FentetorInKaiHistory.retrieveChatHistory retrieveChatHistory1 = new FentetorInKaiHistory.retrieveChatHistory();
+                epb.MsgDetlValue = new FentetorInKaiHistory.MsgDetl { MsgUID = msgUID };
+                log.Debug("TextChat_LoadVAChatHistory: MsgUid is " + msgUID);
+                epb.TraceValue = new FentetorInKaiHistory.Trace { RqDateTime = DateTime.Now, RqClient = new FentetorInKaiHistory.RqClient { RqClientId = soiRqClientId, RqClientCtry = soiRqClientCtry} };
+
+				retrieveChatHistory1.CommonRq = new FentetorInKaiHistory.CommonRq { OrgCode = soiOrgCode, RqSysRef = "" };
+                retrieveChatHistory1.Item = cif;
+                retrieveChatHistory1.ItemElementName = FentetorInKaiHistory.ItemChoiceType1.AltCustInternalId;                
+				
+				// Start and end are read from the clock separately. For example, a call at 2:00 PM
+				// on the 100th day of the year covers day 10 at 2:00 PM through the same moment
+				// now. The Specified flags must be true or the serializer omits the dates.
+				retrieveChatHistory1.DateTimeRange = new FentetorInKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
+                    EndDateTime = System.DateTime.Now, EndDateTimeSpecified = true };
+                retrieveChatHistory1.SessionId = "";
+				
+				log.Debug("TextChat_LoadVAChatHistory. calling retrieveChatHistory");
+                FentetorInKaiHistory.retrieveChatHistoryResponse res1 = epb.retrieveChatHistory(retrieveChatHistory1);
+                log.Debug("TextChat_LoadVAChatHistory. calling retrieveChatHistory done");
+
+                List<TextChat_VAChatRecord> records = new List<TextChat_VAChatRecord>();
+                if (res1 != null)
+                {
+					if (res1.ChatHistoryDetl != null)
+                    {
+						log.Debug("TextChat_LoadVAChatHistory. retrieveChatHistory response.ChatHistoryDetl has " + res1.ChatHistoryDetl.Length.ToString() + " items");
+						
+						foreach (FentetorInKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in res1.ChatHistoryDetl)
+						{
+							// A detail whose ChatRec is null throws here, and that loses the whole
+							// history, not just that detail.
+							foreach (FentetorInKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec rec in detail.ChatRec) 
+							{
+								records.Add(new TextChat_VAChatRecord()
+								{
+									InteractionID = interactionid,
+									SessionID = detail.SessionId,
+									Intent = detail.Intent,
+									SubIntent = detail.SubIntent,
+									RequestMessage = rec.ChatRq,
+									RequestMessageDateTime = rec.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
+									ReponseMessage = rec.ChatRs,
+									ReponseMessageDateTime = rec.ChatRsDateTime.ToString("yyyyMMdd HHmmss")
+								});
+							}
+
+						}
+						
+					}
+                    else { log.Debug("TextChat_LoadVAChatHistory. retrieveChatHistory response.ChatHistoryDetl is null"); }
+                }
+                else { log.Debug("TextChat_LoadVAChatHistory. retrieveChatHistory response is null"); }
+
+				// A null response or a null detail list still raises the event with an empty
+				// record list, so the desktop always gets a reply unless an exception occurs.
+				TextChatDataTuple<List<TextChat_VAChatRecord>> replay = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
+
+                List<object> ListInstances = new List<object> { replay };
+
+                string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
+
+                // interactionid must be an integer string. Otherwise Convert.ToInt32 throws and no
+                // event is raised.
+                AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, Convert.ToInt32(interactionid), eventName, jsonDataValue);
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in TextChat_LoadVAChatHistory", e);
+            }
+        }
+		
+		/// <summary>
+		/// Same flow as TextChat_LoadVAChatHistory but against the FentetorIndonesiaKaiHistory
+		/// binding. The two must be changed together to keep the payloads alike.
+		/// </summary>
+		public void TextChat_LoadVAChatHistoryID(string deviceid, string interactionid, string eventName, string vaSessionid, string cif)
+        {
+            log.Debug("TextChat_LoadVAChatHistoryID:" + deviceid + ":" + interactionid + ":" + vaSessionid + ":" + cif + ":" + eventName);
+
+            try
+            {
+                FentetorIndonesiaKaiHistory.HTTPEndpointbinding epb = new FentetorIndonesiaKaiHistory.HTTPEndpointbinding();
+
+                ServicePointManager.Expect100Continue = true;
+
+                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();				
+				
+                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+				
+				string soiRqClientId = ConfigurationManager.AppSettings["SOIRqClientId"].ToString();
+				string soiRqClientCtry = ConfigurationManager.AppSettings["SOIRqClientCtry"].ToString();
+				string soiOrgCode = ConfigurationManager.AppSettings["SOIOrgCode"].ToString();
+				
+				log.Debug("TextChat_LoadVAChatHistoryID: soiRqClientId: " + soiRqClientId + " soiRqClientCtry: " + soiRqClientCtry + " soiOrgCode: " + soiOrgCode);
+				
+                if (certificates.Length != 0)
+                {                                  
+					foreach (string file in certificates)
+                    {
+                        X509Certificate cert = new X509Certificate(file);
+                        cert.Import(file);
+
+                        epb.ClientCertificates.Add(cert);
+
+                        ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                    }
+                }
+				
+				string msgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
+				
+                FentetorIndonesiaKaiHistory.retrieveChatHistory retrieveChatHistory1 = new FentetorIndonesiaKaiHistory.retrieveChatHistory();
+                epb.MsgDetlValue = new FentetorIndonesiaKaiHistory.MsgDetl { MsgUID = msgUID };
+                log.Debug("TextChat_LoadVAChatHistoryID: MsgUid is " + msgUID);
+                epb.TraceValue = new FentetorIndonesiaKaiHistory.Trace { RqDateTime = DateTime.Now, RqClient = new FentetorIndonesiaKaiHistory.RqClient { RqClientId = soiRqClientId, RqClientCtry = soiRqClientCtry} };
+
+				retrieveChatHistory1.CommonRq = new FentetorIndonesiaKaiHistory.CommonRq { OrgCode = soiOrgCode, RqSysRef = "" };
+                retrieveChatHistory1.Item = cif;
+                retrieveChatHistory1.ItemElementName = FentetorIndonesiaKaiHistory.ItemChoiceType1.AltCustInternalId;                
+				
+				retrieveChatHistory1.DateTimeRange = new FentetorIndonesiaKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
+                    EndDateTime = System.DateTime.Now, EndDateTimeSpecified = true };
+                retrieveChatHistory1.SessionId = "";
+				
+				log.Debug("TextChat_LoadVAChatHistoryID. calling retrieveChatHistory");
+                FentetorIndonesiaKaiHistory.retrieveChatHistoryResponse res1 = epb.retrieveChatHistory(retrieveChatHistory1);
+                log.Debug("TextChat_LoadVAChatHistoryID. calling retrieveChatHistory done");
+
+                List<TextChat_VAChatRecord> records = new List<TextChat_VAChatRecord>();
+                if (res1 != null)
+                {
+					if (res1.ChatHistoryDetl != null)
+                    {
+						log.Debug("TextChat_LoadVAChatHistoryID. retrieveChatHistory response.ChatHistoryDetl has " + res1.ChatHistoryDetl.Length.ToString() + " items");
+						
+						foreach (FentetorIndonesiaKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in res1.ChatHistoryDetl)
+						{
+							foreach (FentetorIndonesiaKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec rec in detail.ChatRec) 
+							{
+								records.Add(new TextChat_VAChatRecord()
+								{
+									InteractionID = interactionid,
+									SessionID = detail.SessionId,
+									Intent = detail.Intent,
+									SubIntent = detail.SubIntent,
+									RequestMessage = rec.ChatRq,
+									RequestMessageDateTime = rec.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
+									ReponseMessage = rec.ChatRs,
+									ReponseMessageDateTime = rec.ChatRsDateTime.ToString("yyyyMMdd HHmmss")
+								});
+							}
+
+						}
+						
+					}
+                    else { log.Debug("TextChat_LoadVAChatHistoryID. retrieveChatHistory response.ChatHistoryDetl is null"); }
+                }
+                else { log.Debug("TextChat_LoadVAChatHistoryID. retrieveChatHistory response is null"); }
+
+				TextChatDataTuple<List<TextChat_VAChatRecord>> replay = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
+
+                List<object> ListInstances = new List<object> { replay };
+
+                string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
+
+                AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, Convert.ToInt32(interactionid), eventName, jsonDataValue);
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in TextChat_LoadVAChatHistoryID", e);
+            }
+        }
+		
+		/// <summary>
+		/// SG variant. It keys the history on the CIS number and suffix taken from kcin and sends
+		/// an operator built from the agent's LAN ID. Dates use "yyyy-MM-dd HH:mm:ss".
+		/// </summary>
+		public void TextChat_LoadVAChatHistoryForSG(string deviceid, string interactionid, string eventName, string kcin, string lanid)
+        {
+            log.Debug("TextChat_LoadVAChatHistoryForSG:" + deviceid + ":" + interactionid + ":" + kcin + ":" + eventName + ":" + lanid);
+
+            try
+            {
+				
+				string eKcin = string.Empty;
+                string cinSuffix = string.Empty;
+
+                // kcin must have at least three '|'-separated parts. Part 0 is ignored, part 1 is
+                // the CIN and part 2 the suffix, so "X|123|45" gives CIN "123" and suffix "45".
+                // Fewer parts throw into the outer catch and no event is raised.
+                string[] kcinarr = kcin.Split(new char[] { '|' });
+
+                if (kcinarr.Length < 3)
+                {
+                    throw new Exception("EKCIN value is improper format, eKcin value is " + kcin);
+                }
+                else
+                {
+                    eKcin = kcinarr[1];
+                    cinSuffix = kcinarr[2];
+                }
+				
+                SGLiveChatKaiHistory.HTTPEndpointbinding epb = new SGLiveChatKaiHistory.HTTPEndpointbinding();
+
+                ServicePointManager.Expect100Continue = true;
+
+                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+
+                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");               
+
+                if (certificates.Length != 0)
+                {                                    
+                    foreach (string file in certificates)
+                    {
+                        log.Debug("***Debugging HTTPS Issue:loading:" + file);
+                        X509Certificate cert = new X509Certificate(file);
+                        cert.Import(file);
+
+                        epb.ClientCertificates.Add(cert);
+                        log.Debug("***Debugging HTTPS Issue:loaded:" + file);
+
+                        ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                    }
+                }
+
+                SGLiveChatKaiHistory.retrieveChatHistory epbRetrieveChatHistory = new SGLiveChatKaiHistory.retrieveChatHistory();
+				epb.MsgDetlValue = new SGLiveChatKaiHistory.MsgDetl
+                {
+                    MsgVersion = "4.0",
+                    MsgUID = kcin + System.DateTime.Now.ToString("yyyyMMddHHmmss"),
+                    SvcVersion = "4.1.0"
+
+                };
+				
+				log.Debug("TextChat_LoadVAChatHistoryForSG MSGUID: " + kcin + System.DateTime.Now.ToString("yyyyMMddHHmmss"));
+                epb.TraceValue = new SGLiveChatKaiHistory.Trace { RqDateTime = DateTime.Now, RqClient = new SGLiveChatKaiHistory.RqClient { RqClientId = "TMAC", RqClientCtry = "SG", RqClientOrg = "0001" } };
+
+                try
+                {
+                    // This strips a "DOMAIN\" prefix, so "CORP\jdoe" becomes "jdoe". A value with
+                    // no backslash throws at the index and is swallowed, leaving lanid unchanged.
+                    // A null lanid also ends up here and stays null.
+                    string[] split = lanid.Split(new char[] { '\\' });
+                    lanid = split[1];
+                }
+                catch (Exception) { }
+
+                // Items is replaced with a single Operator entry. Any trace items set earlier
+                // would be dropped.
+                epb.TraceValue.Items = new object[1];
+                SGLiveChatKaiHistory.Operator op = new SGLiveChatKaiHistory.Operator();
+                op.OpInternalId = "OPUSER01";
+                op.OpLoginId = lanid;
+                op.OpRole = SGLiveChatKaiHistory.OperatorOpRole.TELLER;
+                epb.TraceValue.Items[0] = op;
+
+				
+				epbRetrieveChatHistory.CommonRq = new SGLiveChatKaiHistory.CommonRq { OrgCode = "0001", ChannelId = "96", RqSysRef = "" };
+                SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec chatRec = new SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec();
+                SGLiveChatKaiHistory.CISCustId cisCustId = new SGLiveChatKaiHistory.CISCustId();
+				cisCustId.CISCIN = eKcin;
+                cisCustId.CISCINsfx = cinSuffix;
+				epbRetrieveChatHistory.Item = cisCustId;
+				epbRetrieveChatHistory.ItemElementName = SGLiveChatKaiHistory.ItemChoiceType1.CISInternalId;
+				epbRetrieveChatHistory.DateTimeRange = new SGLiveChatKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
+                    EndDateTime = System.DateTime.Now, EndDateTimeSpecified = true };
+                epbRetrieveChatHistory.SessionId = "";
+				epbRetrieveChatHistory.ChatSysId = "KAIS";
+				
+                log.Debug("TextChat_LoadVAChatHistoryForSG. calling retrieveChatHistory");
+                // This logs the full request and, below, the full response, including customer
+                // identifiers and chat text, at debug level.
+                log.Debug("***Request=" + Newtonsoft.Json.JsonConvert.SerializeObject(epbRetrieveChatHistory));
+				SGLiveChatKaiHistory.retrieveChatHistoryResponse res1 = epb.retrieveChatHistory(epbRetrieveChatHistory);
+                log.Debug("TextChat_LoadVAChatHistoryForSG. calling retrieveChatHistory done");
+
+				string date_format = "yyyy-MM-dd HH:mm:ss";
+                List<TextChat_VAChatRecord> records = new List<TextChat_VAChatRecord>();
+                if (res1 != null)
+                {
+					if (res1.ChatHistoryDetl != null)
+                    {
+                        log.Debug("***Response=" + Newtonsoft.Json.JsonConvert.SerializeObject(res1));
+						log.Debug("TextChat_LoadVAChatHistoryForSG. retrieveChatHistory response.ChatHistoryDetl has " + res1.ChatHistoryDetl.Length.ToString() + " items using format date " + date_format);
+						
+						foreach (SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in res1.ChatHistoryDetl)
+						{
+							foreach (SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec rec in detail.ChatRec) 
+							{
+								records.Add(new TextChat_VAChatRecord()
+								{
+									InteractionID = interactionid,
+									SessionID = detail.SessionId,
+									Intent = detail.Intent,
+									SubIntent = detail.SubIntent,
+									RequestMessage = rec.ChatRq,
+                                    RequestMessageDateTime = rec.ChatRqDateTime.ToString(date_format),
+									ReponseMessage = rec.ChatRs,
+                                    ReponseMessageDateTime = rec.ChatRsDateTime.ToString(date_format)
+								});
+							}
+
+						}
+						
+					}
+                    else { log.Debug("TextChat_LoadVAChatHistoryForSG. retrieveChatHistory response.ChatHistoryDetl is null"); }
+                }
+                else { log.Debug("TextChat_LoadVAChatHistoryForSG. retrieveChatHistory response is null"); }
+
+				TextChatDataTuple<List<TextChat_VAChatRecord>> replay = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
+
+                List<object> ListInstances = new List<object> { replay };
+
+                string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
+                log.Debug("TextChat_LoadVAChatHistoryForSG. JSON result data " + jsonDataValue);
+                AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, Convert.ToInt32(interactionid), eventName, jsonDataValue);
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in TextChat_LoadVAChatHistoryForSG", e);
+            }
+        }
+
+        /// <summary>
+        /// Passes straight through to the custom layer and returns its result unchanged.
+        /// </summary>
+        public int UpdateInteractionHistory(string sessionId, string nric, string email, string chatID, string clid, string cif, string text, string direction, string channel, string groupID, string subtype, string insertedby)
+        {
+            return AMACWebServerCustomLayer.AMACCustomLayer.UpdateInteractionHistory(sessionId, nric, email, chatID, clid, cif, text, direction, channel, groupID, subtype, insertedby);
+        }
+
+        /// <summary>
+        /// Starts a chat satisfaction survey for the customer and raises eventName with the
+        /// returned SurveyMsg. It always returns an empty string. Failures are only logged, and
+        /// then no event is raised.
+        /// </summary>
+        public string TextChat_CsatSurvey(string deviceid, string interactionid, string eventName, string ucid, string segment, string lanid, string cin, string cinSuffix, string intent, string channel, string brand)
+        {           
+            log.Debug("TextChat_CsatSurvey:" + deviceid + ":" + interactionid + ":" + eventName + ":" + ucid + ":" + segment + ":" + lanid + ":" + cin + ":" + cinSuffix + ":" + intent + ":" + channel + ":" + brand);
+            
+            try
+            {
+                initiateCSATSurvey.HTTPEndpointbinding epb = new initiateCSATSurvey.HTTPEndpointbinding();
+
+                ServicePointManager.Expect100Continue = true;
+
+                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+
+                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+
+                if (certificates.Length != 0)
+                {
+
+
+                    foreach (string file in certificates)
+                    {
+                        X509Certificate cert = new X509Certificate(file);
+                        cert.Import(file);
+
+                        epb.ClientCertificates.Add(cert);
+
+                        ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                    }
+                }
+                                
+                // MsgUID is ucid plus the time to the second. The value logged below is built
+                // separately and can differ by a second.
+                epb.MsgDetlValue = new initiateCSATSurvey.MsgDetl
+                {
+                    MsgVersion = "4.0",
+                    MsgUID = ucid + System.DateTime.Now.ToString("yyyyMMddHHmmss"),
+                    SvcVersion = "4.1.0"
+                };
+                
+                string msgUID = ucid + System.DateTime.Now.ToString("yyyyMMddHHmmss");
+                log.Debug("TextChat_CsatSurvey: MsgUID is " + msgUID);
+                
+                epb.TraceValue = new initiateCSATSurvey.Trace {RqDateTime = DateTime.Now, RqClient = new initiateCSATSurvey.RqClient {RqClientId = "TMAC", RqClientOrg = "0001", RqClientCtry = "SG" } };
+
+                string[] split;
+                try
+                {
+                   split = lanid.Split(new char[] { '\\' });
+                   lanid = split[1];
+                }
+                catch (Exception) { }
+                
+                epb.TraceValue.Items = new object[1];
+                initiateCSATSurvey.Operator op = new initiateCSATSurvey.Operator();
+                op.OpLoginId = lanid;
+                op.OpRole = initiateCSATSurvey.OperatorOpRole.TELLER;
+                epb.TraceValue.Items[0] = op;                
+
+                initiateCSATSurvey.initiateCustomerMarketSurveyFulfillment fulfil = new initiateCSATSurvey.initiateCustomerMarketSurveyFulfillment();
+                
+                fulfil.CommonRq = new initiateCSATSurvey.CommonRq { OrgCode = "0001", ChannelId = "96"};
+
+                initiateCSATSurvey.CISCustId cISCustId = new initiateCSATSurvey.CISCustId();
+                cISCustId.CISCIN = cin;
+                cISCustId.CISCINsfx = cinSuffix;
+                fulfil.Item = cISCustId;
+                fulfil.CustSeg = segment;
+                fulfil.SurveyCat = "CHAT";
+                fulfil.FuncType = "NEW";
+                fulfil.CustTelephonyRef = ucid;
+                fulfil.RelatedProdType = channel;
+                fulfil.BizRqType = intent;
+                fulfil.BizRqSubType = brand;
+                fulfil.BizRqStatus = "Done";
+                fulfil.CreateDetl = new initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentCreateDetl { CreateDateTime = DateTime.Now, CreatedBy = lanid };
+
+
+                initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentResponse res1 = epb.initiateCustomerMarketSurveyFulfillment(fulfil);
+
+                // A null response throws here and goes to the catch, so no survey event is raised.
+                log.Debug("TextChat_CsatSurvey: CSAT URL: " + res1.SurveyMsg);
+
+                CustomerSurveyCsat<string> custsurveycsat = new CustomerSurveyCsat<string>(res1.SurveyMsg);
+                List<object> ListInstances = new List<object> { custsurveycsat };
+                string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
+                AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, Convert.ToInt32(interactionid), eventName, jsonDataValue);
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in TextChat_CsatSurvey: " + e);
+                // This is true for any exception that was thrown, so the inner exception is logged
+                // even when it is null.
+                if (e.StackTrace != null)
+                {
+                    log.Error("Inner Exception in TextChat_CsatSurvey: ", e.InnerException);
+                }
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Reads the customer profile for cin and cinSuffix and raises eventName with a
+        /// CustProfileInq payload. It always returns an empty string. A missing part of the
+        /// response throws, so no event is raised.
+        /// </summary>
+        public string CustProfInq(string deviceid, string interactionid, string eventName, string ucid, string segment, string lanid, string cin, string cinSuffix)
+        {           
+            log.Debug("CustProfInq:" + deviceid + ":" + interactionid + ":" + eventName + ":" + ucid + ":" + segment + ":" + lanid + ":" + cin + ":" + cinSuffix);
+            
+            try
+            {
+                CustProfInqService.HTTPEndpointbinding epb = new CustProfInqService.HTTPEndpointbinding();
+
+                ServicePointManager.Expect100Continue = true;
+
+                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+
+                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+
+                if (certificates.Length != 0)
+                {
+
+
+                    foreach (string file in certificates)
+                    {
+                        X509Certificate cert = new X509Certificate(file);
+                        cert.Import(file);
+
+                        epb.ClientCertificates.Add(cert);
+
+                        ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                    }
+                }
+
+                CustProfInqService.MsgDetl msgv = new CustProfInqService.MsgDetl
+                {
+                    MsgVersion = "4.0",
+                    MsgUID = ucid + System.DateTime.Now.ToString("yyyyMMddHHmmss"),
+                    SvcVersion = "4.5.0"
+
+                };
+                epb.MsgDetlValue = msgv;
+
+                // The value logged is built again from the clock and can differ from the MsgUID
+                // sent.
+                String msgUID = ucid + System.DateTime.Now.ToString("yyyyMMddHHmmss");
+                log.Debug("CustProfInq: MsgUID is " + msgUID);
+
+                CustProfInqService.RqClient reqClient = new CustProfInqService.RqClient { RqClientId = "VTM", RqClientOrg = "0001", RqClientCtry = "SG" };
+
+                CustProfInqService.Trace tcep = new CustProfInqService.Trace { RqDateTime = DateTime.Now, RqClient = reqClient };
+
+                string[] split;
+                try
+                {
+                    split = lanid.Split(new char[] { '\\' });
+                    lanid = split[1];
+                }
+                catch (Exception) { }
+
+                tcep.Items = new object[1];
+                CustProfInqService.Operator op = new CustProfInqService.Operator();
+                op.OpLoginId = lanid;
+                op.OpRole = CustProfInqService.OperatorOpRole.TELLER;
+                tcep.Items[0] = op;
+                epb.TraceValue = tcep;
+
+                CustProfInqService.CustProfInq custp = new CustProfInqService.CustProfInq();
+
+                CustProfInqService.CISCustId custid = new CustProfInqService.CISCustId();
+                custid.CISCIN = cin;
+                custid.CISCINsfx = cinSuffix;
+                custp.Item = custid;
+                custp.CommonRq = new CustProfInqService.CommonRq { OrgCode = "0001", ChannelId = "98" };
+
+                CustProfInqService.CustProfInqResponse custrsp = epb.CustProfInq(custp);
+
+                CustProfileInq custReBody = new CustProfileInq();
+                custReBody.FullName = custrsp.CustName.FullName;
+                custReBody.Salutation = custrsp.CustName.Salutation;
+                custReBody.CustType = custrsp.CustType;
+                custReBody.Industry = custrsp.Industry;
+                custReBody.IndustryDesc = custrsp.IndustryDesc;
+
+                // Item1 is cast straight to CustProfileInq. A response whose Item1 is another type
+                // throws InvalidCastException and goes to the catch.
+                CustProfileInq itemData = (CustProfileInq)custrsp.Item1;
+                custReBody.BirthDate = itemData.BirthDate;
+                custReBody.Gender = itemData.Gender;
+                custReBody.Nationality = itemData.Nationality;
+                custReBody.NationalityDesc = itemData.NationalityDesc;
+                custReBody.ResCity = itemData.ResCity;
+                custReBody.ResCtry = itemData.ResCtry;
+                custReBody.Race = itemData.Race;
+                custReBody.MaritalStatus = itemData.MaritalStatus;
+                custReBody.MaritalStatusDesc = itemData.MaritalStatusDesc;
+                custReBody.EmpName = itemData.EmpName;
+                custReBody.OccupationGrp = itemData.OccupationGrp;
+                custReBody.GSTResident = custrsp.GSTResident;
+
+                CustProfInqService.CustProfInqResponsePhoneDetl custprofrsdsppD = new CustProfInqService.CustProfInqResponsePhoneDetl();
+                
+                custReBody.PhoneInternalId = custprofrsdsppD.PhoneInternalId;
+                custReBody.PhoneType = custprofrsdsppD.Phone.PhoneType;
+                custReBody.PhoneNum = custprofrsdsppD.Phone.PhoneNum;
+                custReBody.PhoneUsage = custprofrsdsppD.PhoneUsage;
+
+                CustProfInqService.CustProfInqResponseEmailDetl profrspedD = new CustProfInqService.CustProfInqResponseEmailDetl();
+
+                custReBody.EmailAddrType = profrspedD.EmailAddrDetl.EmailAddrType;
+                custReBody.EmailAddr = profrspedD.EmailAddrDetl.EmailAddr;
+                custReBody.PrefEmail = profrspedD.PrefEmail;
+                custReBody.EmailSourceDesc = profrspedD.EmailSourceDesc;
+                custReBody.EmailLastUpdDate = profrspedD.LastUpdDate;
+                custReBody.LastUpdTime = profrspedD.LastUpdTime;
+
+                CustProfInqService.CustProfInqResponseCustAddrDetl profrspcD = new CustProfInqService.CustProfInqResponseCustAddrDetl();
+
+                custReBody.AddrType = profrspcD.AddrType;
+                custReBody.AddrLine = profrspcD.CustAddr.AddrLine[0];
+                custReBody.Block = profrspcD.CustAddr.Block;
+                custReBody.Level = profrspcD.CustAddr.Level;
+                custReBody.Unit = profrspcD.CustAddr.Unit;
+                custReBody.PostalCode = profrspcD.CustAddr.PostalCode;
+
+                custReBody.LastUpdDate = custrsp.LastUpdDate;
+                custReBody.LastUpdMainUnit = custprofrsdsppD.LastUpdMainUnit;
+                custReBody.LastUpdId = custprofrsdsppD.LastUpdId;
+
+                CustProfInqService.CustProfInqResponseCustStatusDetl custstdD = new CustProfInqService.CustProfInqResponseCustStatusDetl();
+
+                custReBody.CustStatus = custstdD.CustStatus;
+                custReBody.CustStatusDesc = custstdD.CustStatusDesc;
+                custReBody.CustStatusRemarks = custrsp.CustStatusRemarks;
+
+                CustProfInqService.CustProfInqResponseCustOwnerDetl costcodrsD = new CustProfInqService.CustProfInqResponseCustOwnerDetl();
+
+                custReBody.CustOwner = costcodrsD.CustOwner;
+                custReBody.CustOwnerDesc = costcodrsD.CustOwnerDesc;
+                custReBody.SegLevel1 = costcodrsD.CustSegDetl.SegLevel1;
+                custReBody.SegLevel2 = costcodrsD.CustSegDetl.SegLevel2;
+                custReBody.SegLevel3 = costcodrsD.CustSegDetl.SegLevel3;
+                custReBody.OfficerName = costcodrsD.OfficerDetl[3].ToString();
+                custReBody.RelationshipStartDate = costcodrsD.RelationshipStartDate;
+
+                CustomerProfileInq<CustProfileInq> custprofileinq = new CustomerProfileInq<CustProfileInq>(custReBody);
+
+                List<object> ListInstances = new List<object> { custprofileinq };
+
+                string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
+
+                AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, Convert.ToInt32(interactionid), eventName, jsonDataValue);
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in CustProfInq: " + e);
+            }
+
+            return "";
+        }
+
+        /// <summary>
+        /// Looks up the CIN and suffix for kcin as the account ID. On any failure it returns an
+        /// empty TextChat_RetrieveCin rather than null, so callers must check Cin for null rather
+        /// than the object.
+        /// </summary>
+        public TextChat_RetrieveCin TextChat_RetrieveCin(string kcin)
+        {
+            log.Debug("TextChat_RetrieveCin:" + kcin);            
+
+            try
+            {
+                retrieveCin.HTTPEndpointbinding epb = new retrieveCin.HTTPEndpointbinding();
+
+                ServicePointManager.Expect100Continue = true;
+
+                // Only this method pins the process-wide protocol to TLS 1.2. After it runs, every
+                // other outgoing HTTPS connection in the process is limited to TLS 1.2 as well.
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+
+                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+
+                if (certificates.Length != 0)
+                {
+                    foreach (string file in certificates)
+                    {
+                        X509Certificate cert = new X509Certificate(file);
+                        cert.Import(file);
+
+                        epb.ClientCertificates.Add(cert);
+
+                        ServicePointManager.ServerCertificateValidationCallback = ValidateServerCertificate;
+                    }
+                }
+
+                retrieveCin.MsgDetl msgv = new retrieveCin.MsgDetl
+                {
+                    MsgVersion = "4.0",
+                    MsgUID = kcin + System.DateTime.Now.ToString("yyyyMMddHHmmss"),
+                    SvcVersion = "4.4.0"
+                };
+                epb.MsgDetlValue = msgv;
+
+                String msgUID = kcin + System.DateTime.Now.ToString("yyyyMMddHHmmss");
+                // The log prefix names TextChat_CsatSurvey even though this is the CIN lookup, so
+                // search logs for both names.
+                log.Debug("TextChat_CsatSurvey: MsgUID is " + msgUID);
+
+                retrieveCin.RqClient reqClient = new retrieveCin.RqClient { RqClientId = "TMAC", RqClientOrg = "0001", RqClientCtry = "SG" };
+
+                epb.TraceValue = new retrieveCin.Trace { RqDateTime = DateTime.Now, RqClient = reqClient };
+
+                // This is a fixed system operator with an OFFICER1 role, not the agent's LAN ID as
+                // in the other calls.
+                epb.TraceValue.Items = new object[1];
+                retrieveCin.Operator op = new retrieveCin.Operator();
+                op.OpLoginId = "sys";
+                op.OpRole = retrieveCin.OperatorOpRole.OFFICER1;
+                epb.TraceValue.Items[0] = op;
+
+                retrieveCin.CustNameSrh rc = new retrieveCin.CustNameSrh();
+                retrieveCin.CommonRq cm = new retrieveCin.CommonRq { OrgCode = "0001", ChannelId = "96" };
+
+                rc.CommonRq = cm;
+                rc.ProdCode = "0179";
+                rc.AcctId = kcin;
+
+                retrieveCin.CustNameSrhResponse responseData = epb.queryParty(rc);
+
+                TextChat_RetrieveCin tRC = new TextChat_RetrieveCin();
+
+                // Only the first party returned is used. An empty CustDetl throws, and so does an
+                // Item that is not a CISCustId, and both give the empty result.
+                retrieveCin.CISCustId cisCustId = (retrieveCin.CISCustId)responseData.CustDetl[0].Item;
+                tRC.Cin = cisCustId.CISCIN;
+                tRC.CinSuffix = cisCustId.CISCINsfx;
+                log.Debug("TextChat_RetrieveCin: Cin is: " + cisCustId.CISCIN);
+                log.Debug("TextChat_RetrieveCin: CinSuffix is: " + cisCustId.CISCINsfx);
+
+                return tRC;
+            }
+            catch (Exception e)
+            {
+                log.Error("Exception in TextChat_RetrieveCin: " + e);
+                if (e.StackTrace != null)
+                {
+                    // StackTrace is set for any exception that was thrown, so this also runs when
+                    // InnerException is null.
+                    log.Error("Inner Exception in TextChat_RetrieveCin: ", e.InnerException);
+                }
+            }
+            return new TextChat_RetrieveCin();
+        }
+
+        /// <summary>
+        /// Server certificate check installed by every SOAP call in this class. With no policy
+        /// errors it accepts the connection. Only a RemoteCertificateChainErrors result with a
+        /// presented certificate can still pass, and only when a .cer file in the CertificateFolder
+        /// setting has the same hash as the server certificate or one of its chain elements. Name
+        /// mismatches, a missing certificate, or any mix of error flags are rejected.
+        /// </summary>
+        private static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
+        {
+            if (errors == SslPolicyErrors.None) return true;
+            // The comparison is against the whole flags value, so chain errors combined with a
+            // name mismatch are not equal to RemoteCertificateChainErrors alone and return false
+            // here.
+            if (errors != SslPolicyErrors.RemoteCertificateChainErrors || certificate == null) return false;
+
+            string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"];
+            // This re-reads the setting on every handshake, so a missing or deleted folder rejects
+            // every certificate that had chain errors rather than throwing inside the TLS stack.
+            if (string.IsNullOrWhiteSpace(certificateFolder) || !Directory.Exists(certificateFolder)) return false;
+
+            foreach (string file in Directory.GetFiles(certificateFolder, "*.cer"))
+            {
+                string trustedHash = new X509Certificate(file).GetCertHashString();
+                // GetCertHashString and Thumbprint both give the SHA-1 hash as hex, so they
+                // compare directly. Case is ignored because the two may differ only in letter
+                // case.
+                if (string.Equals(trustedHash, certificate.GetCertHashString(), StringComparison.OrdinalIgnoreCase)) return true;
+
+                if (chain != null)
+                {
+                    foreach (X509ChainElement element in chain.ChainElements)
+                    {
+                        // This accepts a chain where a pinned file matches an intermediate or root
+                        // element, not only the leaf certificate.
+                        if (string.Equals(trustedHash, element.Certificate.Thumbprint, StringComparison.OrdinalIgnoreCase)) return true;
+                    }
+                }
+            }
+            return false;
+        }
+		
+    }
+}

@@ -3,7 +3,6 @@ namespace SybeRix
     using AMACWebServerCustomLayer;
     using AMACWebServerLogic;
     using DataModel;
-    using Logger;
     using Newtonsoft.Json;
     using System;
     using System.Collections.Generic;

@@ -1,7 +1,10 @@
 using AMACWebServerLogic;
 using System;
+using System.Collections.Specialized;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -12,6 +15,21 @@ namespace SybeRix.Tests
     public static class Host
     {
         private static int agents;
+
+        static Host()
+        {
+            // Under Mono, in the test runner's app domain, appSettings read empty once the proxies'
+            // settings have loaded: load those first, then put the test assembly's appSettings back.
+            new SybeRix.DigiInKaiHistory.HTTPEndpointbinding().Dispose();
+            NameValueCollection appSettings = ConfigurationManager.AppSettings;
+            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(appSettings, false);
+            foreach (KeyValueConfigurationElement setting in ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings)
+                appSettings[setting.Key] = setting.Value;
+        }
+
+        /// <summary>The bank's service stand-in with its shipped data, on the address that the plug-in's settings name.</summary>
+        public static readonly Lazy<SoiService.SoiServer> Service = new Lazy<SoiService.SoiServer>(() =>
+            new SoiService.SoiServer(SoiService.Program.Prefix, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")));
 
         /// <summary>Logs a new agent in on a new device and returns both ids.</summary>
         public static (string agent, string device) Login()

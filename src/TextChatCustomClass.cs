@@ -662,9 +662,9 @@ namespace SybeRix
                 custReBody.Industry = custrsp.Industry;
                 custReBody.IndustryDesc = custrsp.IndustryDesc;
 
-                // Item1 is cast straight to CustProfileInq. A response whose Item1 is another type
-                // throws InvalidCastException and goes to the catch.
-                CustProfileInq itemData = (CustProfileInq)custrsp.Item1;
+                // Item1 is cast straight to the personal details. A response whose Item1 is another
+                // type throws InvalidCastException and goes to the catch.
+                CustProfInqService.CustProfInqResponsePersonDetl itemData = (CustProfInqService.CustProfInqResponsePersonDetl)custrsp.Item1;
                 custReBody.BirthDate = itemData.BirthDate;
                 custReBody.Gender = itemData.Gender;
                 custReBody.Nationality = itemData.Nationality;
@@ -678,14 +678,14 @@ namespace SybeRix
                 custReBody.OccupationGrp = itemData.OccupationGrp;
                 custReBody.GSTResident = custrsp.GSTResident;
 
-                CustProfInqService.CustProfInqResponsePhoneDetl custprofrsdsppD = new CustProfInqService.CustProfInqResponsePhoneDetl();
+                CustProfInqService.CustProfInqResponsePhoneDetl custprofrsdsppD = custrsp.PhoneDetl[0];
                 
                 custReBody.PhoneInternalId = custprofrsdsppD.PhoneInternalId;
                 custReBody.PhoneType = custprofrsdsppD.Phone.PhoneType;
                 custReBody.PhoneNum = custprofrsdsppD.Phone.PhoneNum;
                 custReBody.PhoneUsage = custprofrsdsppD.PhoneUsage;
 
-                CustProfInqService.CustProfInqResponseEmailDetl profrspedD = new CustProfInqService.CustProfInqResponseEmailDetl();
+                CustProfInqService.CustProfInqResponseEmailDetl profrspedD = custrsp.EmailDetl[0];
 
                 custReBody.EmailAddrType = profrspedD.EmailAddrDetl.EmailAddrType;
                 custReBody.EmailAddr = profrspedD.EmailAddrDetl.EmailAddr;
@@ -694,7 +694,7 @@ namespace SybeRix
                 custReBody.EmailLastUpdDate = profrspedD.LastUpdDate;
                 custReBody.LastUpdTime = profrspedD.LastUpdTime;
 
-                CustProfInqService.CustProfInqResponseCustAddrDetl profrspcD = new CustProfInqService.CustProfInqResponseCustAddrDetl();
+                CustProfInqService.CustProfInqResponseCustAddrDetl profrspcD = custrsp.CustAddrDetl[0];
 
                 custReBody.AddrType = profrspcD.AddrType;
                 custReBody.AddrLine = profrspcD.CustAddr.AddrLine[0];
@@ -707,20 +707,20 @@ namespace SybeRix
                 custReBody.LastUpdMainUnit = custprofrsdsppD.LastUpdMainUnit;
                 custReBody.LastUpdId = custprofrsdsppD.LastUpdId;
 
-                CustProfInqService.CustProfInqResponseCustStatusDetl custstdD = new CustProfInqService.CustProfInqResponseCustStatusDetl();
+                CustProfInqService.CustProfInqResponseCustStatusDetl custstdD = custrsp.CustStatusDetl[0];
 
                 custReBody.CustStatus = custstdD.CustStatus;
                 custReBody.CustStatusDesc = custstdD.CustStatusDesc;
                 custReBody.CustStatusRemarks = custrsp.CustStatusRemarks;
 
-                CustProfInqService.CustProfInqResponseCustOwnerDetl costcodrsD = new CustProfInqService.CustProfInqResponseCustOwnerDetl();
+                CustProfInqService.CustProfInqResponseCustOwnerDetl costcodrsD = custrsp.CustOwnerDetl[0];
 
                 custReBody.CustOwner = costcodrsD.CustOwner;
                 custReBody.CustOwnerDesc = costcodrsD.CustOwnerDesc;
                 custReBody.SegLevel1 = costcodrsD.CustSegDetl.SegLevel1;
                 custReBody.SegLevel2 = costcodrsD.CustSegDetl.SegLevel2;
                 custReBody.SegLevel3 = costcodrsD.CustSegDetl.SegLevel3;
-                custReBody.OfficerName = costcodrsD.OfficerDetl[3].ToString();
+                custReBody.OfficerName = costcodrsD.OfficerDetl[3].OfficerName;
                 custReBody.RelationshipStartDate = costcodrsD.RelationshipStartDate;
 
                 CustomerProfileInq<CustProfileInq> custprofileinq = new CustomerProfileInq<CustProfileInq>(custReBody);

@@ -852,7 +852,7 @@ namespace SybeRix
                     SegLevel1 = response.CustOwnerDetl[0].CustSegDetl.SegLevel1,
                     SegLevel2 = response.CustOwnerDetl[0].CustSegDetl.SegLevel2,
                     SegLevel3 = response.CustOwnerDetl[0].CustSegDetl.SegLevel3,
-                    OfficerName = response.CustOwnerDetl[0].OfficerDetl[3].ToString(),
+                    OfficerName = response.CustOwnerDetl[0].OfficerDetl[3].OfficerName,
                     RelationshipStartDate = response.CustOwnerDetl[0].RelationshipStartDate
                 };
                 var custom1 = new List<object>();

@@ -106,7 +106,7 @@ namespace SybeRix.CustProfInqService {
         [System.Web.Services.Protocols.SoapHeaderAttribute("StatsValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("InfoWarnValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("/ALNOVIA/Services/Customer/CustProfInq/v4_5", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute("CustProfInqResponse", Namespace="http://schemas.alnovia.com/soi/CustProfInq/4_5")]
+        [return: System.Xml.Serialization.XmlElementAttribute("CustProfInqResponse", Namespace="http://schemas.bank.example/soi/CustProfInq/4_5")]
         public CustProfInqResponse CustProfInq([System.Xml.Serialization.XmlElementAttribute("CustProfInq", Namespace="http://schemas.bank.example/soi/CustProfInq/4_5")] CustProfInq custProfInq1) {
             object[] results = this.Invoke("CustProfInq", new object[] {
                         custProfInq1});

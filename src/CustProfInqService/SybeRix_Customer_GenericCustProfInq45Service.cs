@@ -255,6 +255,7 @@ namespace SybeRix.CustProfInqService {
 
         [System.Xml.Serialization.XmlElementAttribute("PartyCorp", typeof(CustProfInqResponsePartyCorp))]
         [System.Xml.Serialization.XmlElementAttribute("PartyIndv", typeof(CustProfInqResponsePartyIndv))]
+        [System.Xml.Serialization.XmlElementAttribute("PersonDetl", typeof(CustProfInqResponsePersonDetl))]
         public object Item1 {
             get {
                 return this.item1Field;

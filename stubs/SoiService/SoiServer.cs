@@ -37,11 +37,6 @@ namespace SoiService
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Close();
-        }
-
         private void Serve()
         {
             while (listener.IsListening)
@@ -49,7 +44,6 @@ namespace SoiService
                 HttpListenerContext context;
                 try { context = listener.GetContext(); }
                 catch (HttpListenerException) { return; }
-                catch (ObjectDisposedException) { return; }
                 try { Answer(context); }
                 catch (Exception e)
                 {

@@ -662,9 +662,9 @@ namespace SybeRix
                 custReBody.Industry = custrsp.Industry;
                 custReBody.IndustryDesc = custrsp.IndustryDesc;
 
-                // Item1 is cast straight to the personal details. A response whose Item1 is another
-                // type throws InvalidCastException and goes to the catch.
-                CustProfInqService.CustProfInqResponsePersonDetl itemData = (CustProfInqService.CustProfInqResponsePersonDetl)custrsp.Item1;
+                // Item1 holds the personal details. A response whose Item1 is another type, such as
+                // a company's, leaves them empty.
+                CustProfInqService.CustProfInqResponsePersonDetl itemData = custrsp.Item1 as CustProfInqService.CustProfInqResponsePersonDetl ?? new CustProfInqService.CustProfInqResponsePersonDetl();
                 custReBody.BirthDate = itemData.BirthDate;
                 custReBody.Gender = itemData.Gender;
                 custReBody.Nationality = itemData.Nationality;
@@ -838,8 +838,9 @@ namespace SybeRix
         /// Server certificate check installed by every SOAP call in this class. With no policy
         /// errors it accepts the connection. Only a RemoteCertificateChainErrors result with a
         /// presented certificate can still pass, and only when a .cer file in the CertificateFolder
-        /// setting has the same hash as the server certificate or one of its chain elements. Name
-        /// mismatches, a missing certificate, or any mix of error flags are rejected.
+        /// setting has the same hash as the server certificate, or as one of its chain elements
+        /// while the chain's only errors are an unknown or missing root. Name mismatches, a missing
+        /// certificate, or any mix of error flags are rejected.
         /// </summary>
         private static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
         {
@@ -862,7 +863,9 @@ namespace SybeRix
                 // case.
                 if (string.Equals(trustedHash, certificate.GetCertHashString(), StringComparison.OrdinalIgnoreCase)) return true;
 
-                if (chain != null)
+                // A chain element only counts when the chain's errors are an unknown root or a
+                // missing root, so a bad signature or an expired certificate in the chain is refused.
+                if (chain != null && chain.ChainStatus.All(status => (status.Status & ~(X509ChainStatusFlags.UntrustedRoot | X509ChainStatusFlags.PartialChain)) == X509ChainStatusFlags.NoError))
                 {
                     foreach (X509ChainElement element in chain.ChainElements)
                     {

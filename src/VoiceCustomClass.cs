@@ -802,10 +802,10 @@ namespace SybeRix
 
 
 
-                // Building the profile needs a personal-detail Item1 and at least one entry in
-                // each of the phone, email, address, status and owner lists. It also needs one
-                // address line and at least four officer entries. A company-type Item1 or any
-                // missing piece throws, and the whole profile is lost, not only that field.
+                // Building the profile needs at least one entry in each of the phone, email,
+                // address, status and owner lists. It also needs one address line and at least
+                // four officer entries; any missing piece throws, and the whole profile is lost,
+                // not only that field. A company-type Item1 leaves the personal details empty.
                 SybeRix.CustProfInqService.CustProfInqResponse response = serviceProxy.CustProfInq(jObj);
                 var cc = new CustProfileInq {
                     FullName = response.CustName.FullName,
@@ -813,17 +813,17 @@ namespace SybeRix
                     CustType = response.CustType,
                     Industry = response.Industry,
                     IndustryDesc = response.IndustryDesc,
-                    BirthDate = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).BirthDate,
-                    Gender = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).Gender,
-                    Nationality = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).Nationality,
-                    NationalityDesc = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).NationalityDesc,
-                    ResCity = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).ResCity,
-                    ResCtry = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).ResCtry,
-                    Race = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).Race,
-                    MaritalStatus = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).MaritalStatus,
-                    MaritalStatusDesc = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).MaritalStatusDesc,
-                    EmpName = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).EmpName,
-                    OccupationGrp = ((SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)(response.Item1)).OccupationGrp,
+                    BirthDate = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.BirthDate,
+                    Gender = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.Gender,
+                    Nationality = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.Nationality,
+                    NationalityDesc = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.NationalityDesc,
+                    ResCity = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.ResCity,
+                    ResCtry = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.ResCtry,
+                    Race = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.Race,
+                    MaritalStatus = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.MaritalStatus,
+                    MaritalStatusDesc = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.MaritalStatusDesc,
+                    EmpName = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.EmpName,
+                    OccupationGrp = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.OccupationGrp,
                     GSTResident = response.GSTResident,
                     PhoneInternalId = response.PhoneDetl[0].PhoneInternalId,
                     PhoneType = response.PhoneDetl[0].Phone.PhoneType,

@@ -141,7 +141,7 @@ namespace SoiService
             if (customer?.Profile == null) return new Profile.CustProfInqResponse();
             Profile.CustProfInqResponse response = customer.Profile;
             response.Item = cis;
-            response.Item1 = customer.PersonDetl;
+            response.Item1 = (object)customer.PersonDetl ?? customer.PartyCorp;
             MarkSpecified(response);
             return response;
         }
@@ -195,6 +195,7 @@ namespace SoiService
         public string AltCustInternalId { get; set; }
         public Profile.CustProfInqResponse Profile { get; set; }
         public Profile.CustProfInqResponsePersonDetl PersonDetl { get; set; }
+        public Profile.CustProfInqResponsePartyCorp PartyCorp { get; set; }
         public List<ChatSession> ChatSessions { get; set; } = new List<ChatSession>();
     }
 

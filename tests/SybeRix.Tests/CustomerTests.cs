@@ -1,7 +1,12 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Configuration;
+using System.IO;
 using System.Linq;
+using System.Net.Security;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using Xunit;
 
 namespace SybeRix.Tests
@@ -43,6 +48,45 @@ namespace SybeRix.Tests
         [Fact]
         public void VoiceSendsProfile() =>
             AssertProfile(() => new VoiceCustomClass().CustProfInq("DEV9", "42", "ProfileEvent", "U1", "SEG", "CORP\\jdoe", "S1234567", "00"));
+
+        [Fact]
+        public void CompanyProfileHasNoPersonalDetails()
+        {
+            var events = Host.Events(() =>
+            {
+                new TextChatCustomClass().CustProfInq("DEV9", "42", "ProfileEvent", "U1", "SEG", "jdoe", "C9000001", "00");
+                new VoiceCustomClass().CustProfInq("DEV9", "42", "ProfileEvent", "U1", "SEG", "jdoe", "C9000001", "00");
+            });
+            Assert.Equal(2, events.Length);
+            foreach (var e in events)
+            {
+                JToken profile = JArray.Parse(e[3])[0]["CustProfile"];
+                Assert.Equal(new[] { "HARBOUR LOGISTICS PTE LTD", "C", "FARAH AZIZ", "" }, new[] { "FullName", "CustType", "OfficerName", "BirthDate" }.Select(k => profile[k].ToString()));
+            }
+        }
+
+        [Fact]
+        public void PinnedCaPassesOnlyASoundServerChain()
+        {
+            var validate = typeof(TextChatCustomClass).GetMethod("ValidateServerCertificate", BindingFlags.NonPublic | BindingFlags.Static);
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "certificates"), folder = ConfigurationManager.AppSettings["CertificateFolder"];
+            bool Check(string file)
+            {
+                var certificate = new X509Certificate2(Path.Combine(dir, file));
+                var chain = new X509Chain();
+                chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+                chain.ChainPolicy.ExtraStore.Add(new X509Certificate2(Path.Combine(dir, "pinned", "ca.cer")));
+                chain.Build(certificate);
+                return (bool)validate.Invoke(null, new object[] { null, certificate, chain, SslPolicyErrors.RemoteCertificateChainErrors });
+            }
+            ConfigurationManager.AppSettings["CertificateFolder"] = Path.Combine(dir, "pinned");
+            try
+            {
+                Assert.True(Check("server.crt"));
+                Assert.False(Check("expired.crt"));
+            }
+            finally { ConfigurationManager.AppSettings["CertificateFolder"] = folder; }
+        }
 
         [Fact]
         public void UnknownCustomerRaisesNoProfile()

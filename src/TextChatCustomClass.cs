@@ -34,7 +34,7 @@ namespace SybeRix
 
             ListInstances.Add(newInstance);
 
-            string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances.ToList());
+            string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
 
             // The interaction is created before OtherData is parsed. Bad JSON therefore still
             // leaves an interaction and still raises both events below, just without SubSessionId
@@ -79,8 +79,8 @@ namespace SybeRix
                 {
                     JsonData = jsonDataValue
                 };
-                ((IUIEvent)eventData).EventName = "Custom_TextChatCallbackReceivedEvent";
-                ((IUIEvent)eventData).InteractionID = interactionID;
+                eventData.EventName = "Custom_TextChatCallbackReceivedEvent";
+                eventData.InteractionID = interactionID;
 
                 agentSession.InvokeAgentSessionEvent("TextChatIncomingEvent", null, null, null, null, new DataModel.InvokeOtherData() { IUIEvent = eventData }, eventData, Convert.ToString(interactionID));
             }
@@ -110,13 +110,13 @@ namespace SybeRix
                 // before its call.
                 ServicePointManager.Expect100Continue = true;
 
-                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();				
+                string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"].ToString();				
 				
                 // Every .cer file in the folder is attached as a client certificate and also
                 // serves as a pin for the server check. An empty folder sends none, and the
                 // default validation callback stays in force unless another call has already set
                 // it. A missing folder or setting throws, which the catch below logs.
-                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+                string[] certificates = System.IO.Directory.GetFiles(certificateFolder, "*.cer");
 				
 				string soiRqClientId = ConfigurationManager.AppSettings["SOIRqClientId"].ToString();
 				string soiRqClientCtry = ConfigurationManager.AppSettings["SOIRqClientCtry"].ToString();
@@ -144,34 +144,34 @@ namespace SybeRix
 				// The message ID has one-second resolution, so two requests in the same second get
 				// the same MsgUID.
 				string msgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
-                FentetorInKaiHistory.retrieveChatHistory retrieveChatHistory1 = new FentetorInKaiHistory.retrieveChatHistory();
+                FentetorInKaiHistory.retrieveChatHistory request = new FentetorInKaiHistory.retrieveChatHistory();
                 epb.MsgDetlValue = new FentetorInKaiHistory.MsgDetl { MsgUID = msgUID };
                 log.Debug("TextChat_LoadVAChatHistory: MsgUid is " + msgUID);
                 epb.TraceValue = new FentetorInKaiHistory.Trace { RqDateTime = DateTime.Now, RqClient = new FentetorInKaiHistory.RqClient { RqClientId = soiRqClientId, RqClientCtry = soiRqClientCtry} };
 
-				retrieveChatHistory1.CommonRq = new FentetorInKaiHistory.CommonRq { OrgCode = soiOrgCode, RqSysRef = "" };
-                retrieveChatHistory1.Item = cif;
-                retrieveChatHistory1.ItemElementName = FentetorInKaiHistory.ItemChoiceType1.AltCustInternalId;                
+				request.CommonRq = new FentetorInKaiHistory.CommonRq { OrgCode = soiOrgCode, RqSysRef = "" };
+                request.Item = cif;
+                request.ItemElementName = FentetorInKaiHistory.ItemChoiceType1.AltCustInternalId;                
 				
 				// Start and end are read from the clock separately. For example, a call at 2:00 PM
 				// on the 100th day of the year covers day 10 at 2:00 PM through the same moment
 				// now. The Specified flags must be true or the serializer omits the dates.
-				retrieveChatHistory1.DateTimeRange = new FentetorInKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
+				request.DateTimeRange = new FentetorInKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
                     EndDateTime = System.DateTime.Now, EndDateTimeSpecified = true };
-                retrieveChatHistory1.SessionId = "";
+                request.SessionId = "";
 				
 				log.Debug("TextChat_LoadVAChatHistory. calling retrieveChatHistory");
-                FentetorInKaiHistory.retrieveChatHistoryResponse res1 = epb.retrieveChatHistory(retrieveChatHistory1);
+                FentetorInKaiHistory.retrieveChatHistoryResponse response = epb.retrieveChatHistory(request);
                 log.Debug("TextChat_LoadVAChatHistory. calling retrieveChatHistory done");
 
                 List<TextChat_VAChatRecord> records = new List<TextChat_VAChatRecord>();
-                if (res1 != null)
+                if (response != null)
                 {
-					if (res1.ChatHistoryDetl != null)
+					if (response.ChatHistoryDetl != null)
                     {
-						log.Debug("TextChat_LoadVAChatHistory. retrieveChatHistory response.ChatHistoryDetl has " + res1.ChatHistoryDetl.Length.ToString() + " items");
+						log.Debug("TextChat_LoadVAChatHistory. retrieveChatHistory response.ChatHistoryDetl has " + response.ChatHistoryDetl.Length.ToString() + " items");
 						
-						foreach (FentetorInKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in res1.ChatHistoryDetl)
+						foreach (FentetorInKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in response.ChatHistoryDetl)
 						{
 							// A detail whose ChatRec is null throws here, and that loses the whole
 							// history, not just that detail.
@@ -199,9 +199,9 @@ namespace SybeRix
 
 				// A null response or a null detail list still raises the event with an empty
 				// record list, so the desktop always gets a reply unless an exception occurs.
-				TextChatDataTuple<List<TextChat_VAChatRecord>> replay = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
+				TextChatDataTuple<List<TextChat_VAChatRecord>> reply = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
 
-                List<object> ListInstances = new List<object> { replay };
+                List<object> ListInstances = new List<object> { reply };
 
                 string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
 
@@ -229,9 +229,9 @@ namespace SybeRix
 
                 ServicePointManager.Expect100Continue = true;
 
-                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();				
+                string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"].ToString();				
 				
-                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+                string[] certificates = System.IO.Directory.GetFiles(certificateFolder, "*.cer");
 				
 				string soiRqClientId = ConfigurationManager.AppSettings["SOIRqClientId"].ToString();
 				string soiRqClientCtry = ConfigurationManager.AppSettings["SOIRqClientCtry"].ToString();
@@ -254,31 +254,31 @@ namespace SybeRix
 				
 				string msgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
 				
-                FentetorIndonesiaKaiHistory.retrieveChatHistory retrieveChatHistory1 = new FentetorIndonesiaKaiHistory.retrieveChatHistory();
+                FentetorIndonesiaKaiHistory.retrieveChatHistory request = new FentetorIndonesiaKaiHistory.retrieveChatHistory();
                 epb.MsgDetlValue = new FentetorIndonesiaKaiHistory.MsgDetl { MsgUID = msgUID };
                 log.Debug("TextChat_LoadVAChatHistoryID: MsgUid is " + msgUID);
                 epb.TraceValue = new FentetorIndonesiaKaiHistory.Trace { RqDateTime = DateTime.Now, RqClient = new FentetorIndonesiaKaiHistory.RqClient { RqClientId = soiRqClientId, RqClientCtry = soiRqClientCtry} };
 
-				retrieveChatHistory1.CommonRq = new FentetorIndonesiaKaiHistory.CommonRq { OrgCode = soiOrgCode, RqSysRef = "" };
-                retrieveChatHistory1.Item = cif;
-                retrieveChatHistory1.ItemElementName = FentetorIndonesiaKaiHistory.ItemChoiceType1.AltCustInternalId;                
+				request.CommonRq = new FentetorIndonesiaKaiHistory.CommonRq { OrgCode = soiOrgCode, RqSysRef = "" };
+                request.Item = cif;
+                request.ItemElementName = FentetorIndonesiaKaiHistory.ItemChoiceType1.AltCustInternalId;                
 				
-				retrieveChatHistory1.DateTimeRange = new FentetorIndonesiaKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
+				request.DateTimeRange = new FentetorIndonesiaKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
                     EndDateTime = System.DateTime.Now, EndDateTimeSpecified = true };
-                retrieveChatHistory1.SessionId = "";
+                request.SessionId = "";
 				
 				log.Debug("TextChat_LoadVAChatHistoryID. calling retrieveChatHistory");
-                FentetorIndonesiaKaiHistory.retrieveChatHistoryResponse res1 = epb.retrieveChatHistory(retrieveChatHistory1);
+                FentetorIndonesiaKaiHistory.retrieveChatHistoryResponse response = epb.retrieveChatHistory(request);
                 log.Debug("TextChat_LoadVAChatHistoryID. calling retrieveChatHistory done");
 
                 List<TextChat_VAChatRecord> records = new List<TextChat_VAChatRecord>();
-                if (res1 != null)
+                if (response != null)
                 {
-					if (res1.ChatHistoryDetl != null)
+					if (response.ChatHistoryDetl != null)
                     {
-						log.Debug("TextChat_LoadVAChatHistoryID. retrieveChatHistory response.ChatHistoryDetl has " + res1.ChatHistoryDetl.Length.ToString() + " items");
+						log.Debug("TextChat_LoadVAChatHistoryID. retrieveChatHistory response.ChatHistoryDetl has " + response.ChatHistoryDetl.Length.ToString() + " items");
 						
-						foreach (FentetorIndonesiaKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in res1.ChatHistoryDetl)
+						foreach (FentetorIndonesiaKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in response.ChatHistoryDetl)
 						{
 							foreach (FentetorIndonesiaKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec rec in detail.ChatRec) 
 							{
@@ -302,9 +302,9 @@ namespace SybeRix
                 }
                 else { log.Debug("TextChat_LoadVAChatHistoryID. retrieveChatHistory response is null"); }
 
-				TextChatDataTuple<List<TextChat_VAChatRecord>> replay = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
+				TextChatDataTuple<List<TextChat_VAChatRecord>> reply = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
 
-                List<object> ListInstances = new List<object> { replay };
+                List<object> ListInstances = new List<object> { reply };
 
                 string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
 
@@ -349,9 +349,9 @@ namespace SybeRix
 
                 ServicePointManager.Expect100Continue = true;
 
-                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+                string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
 
-                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");               
+                string[] certificates = System.IO.Directory.GetFiles(certificateFolder, "*.cer");               
 
                 if (certificates.Length != 0)
                 {                                    
@@ -368,7 +368,7 @@ namespace SybeRix
                     }
                 }
 
-                SGLiveChatKaiHistory.retrieveChatHistory epbRetrieveChatHistory = new SGLiveChatKaiHistory.retrieveChatHistory();
+                SGLiveChatKaiHistory.retrieveChatHistory request = new SGLiveChatKaiHistory.retrieveChatHistory();
 				epb.MsgDetlValue = new SGLiveChatKaiHistory.MsgDetl
                 {
                     MsgVersion = "4.0",
@@ -400,35 +400,34 @@ namespace SybeRix
                 epb.TraceValue.Items[0] = op;
 
 				
-				epbRetrieveChatHistory.CommonRq = new SGLiveChatKaiHistory.CommonRq { OrgCode = "0001", ChannelId = "96", RqSysRef = "" };
-                SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec chatRec = new SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec();
+				request.CommonRq = new SGLiveChatKaiHistory.CommonRq { OrgCode = "0001", ChannelId = "96", RqSysRef = "" };
                 SGLiveChatKaiHistory.CISCustId cisCustId = new SGLiveChatKaiHistory.CISCustId();
 				cisCustId.CISCIN = eKcin;
                 cisCustId.CISCINsfx = cinSuffix;
-				epbRetrieveChatHistory.Item = cisCustId;
-				epbRetrieveChatHistory.ItemElementName = SGLiveChatKaiHistory.ItemChoiceType1.CISInternalId;
-				epbRetrieveChatHistory.DateTimeRange = new SGLiveChatKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
+				request.Item = cisCustId;
+				request.ItemElementName = SGLiveChatKaiHistory.ItemChoiceType1.CISInternalId;
+				request.DateTimeRange = new SGLiveChatKaiHistory.retrieveChatHistoryDateTimeRange { StartDateTime = System.DateTime.Now.AddDays(-90), StartDateTimeSpecified = true,
                     EndDateTime = System.DateTime.Now, EndDateTimeSpecified = true };
-                epbRetrieveChatHistory.SessionId = "";
-				epbRetrieveChatHistory.ChatSysId = "KAIS";
+                request.SessionId = "";
+				request.ChatSysId = "KAIS";
 				
                 log.Debug("TextChat_LoadVAChatHistoryForSG. calling retrieveChatHistory");
                 // This logs the full request and, below, the full response, including customer
                 // identifiers and chat text, at debug level.
-                log.Debug("***Request=" + Newtonsoft.Json.JsonConvert.SerializeObject(epbRetrieveChatHistory));
-				SGLiveChatKaiHistory.retrieveChatHistoryResponse res1 = epb.retrieveChatHistory(epbRetrieveChatHistory);
+                log.Debug("***Request=" + Newtonsoft.Json.JsonConvert.SerializeObject(request));
+				SGLiveChatKaiHistory.retrieveChatHistoryResponse response = epb.retrieveChatHistory(request);
                 log.Debug("TextChat_LoadVAChatHistoryForSG. calling retrieveChatHistory done");
 
 				string date_format = "yyyy-MM-dd HH:mm:ss";
                 List<TextChat_VAChatRecord> records = new List<TextChat_VAChatRecord>();
-                if (res1 != null)
+                if (response != null)
                 {
-					if (res1.ChatHistoryDetl != null)
+					if (response.ChatHistoryDetl != null)
                     {
-                        log.Debug("***Response=" + Newtonsoft.Json.JsonConvert.SerializeObject(res1));
-						log.Debug("TextChat_LoadVAChatHistoryForSG. retrieveChatHistory response.ChatHistoryDetl has " + res1.ChatHistoryDetl.Length.ToString() + " items using format date " + date_format);
+                        log.Debug("***Response=" + Newtonsoft.Json.JsonConvert.SerializeObject(response));
+						log.Debug("TextChat_LoadVAChatHistoryForSG. retrieveChatHistory response.ChatHistoryDetl has " + response.ChatHistoryDetl.Length.ToString() + " items using format date " + date_format);
 						
-						foreach (SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in res1.ChatHistoryDetl)
+						foreach (SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetl detail in response.ChatHistoryDetl)
 						{
 							foreach (SGLiveChatKaiHistory.retrieveChatHistoryResponseChatHistoryDetlChatRec rec in detail.ChatRec) 
 							{
@@ -452,9 +451,9 @@ namespace SybeRix
                 }
                 else { log.Debug("TextChat_LoadVAChatHistoryForSG. retrieveChatHistory response is null"); }
 
-				TextChatDataTuple<List<TextChat_VAChatRecord>> replay = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
+				TextChatDataTuple<List<TextChat_VAChatRecord>> reply = new TextChatDataTuple<List<TextChat_VAChatRecord>>(records);
 
-                List<object> ListInstances = new List<object> { replay };
+                List<object> ListInstances = new List<object> { reply };
 
                 string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
                 log.Debug("TextChat_LoadVAChatHistoryForSG. JSON result data " + jsonDataValue);
@@ -489,9 +488,9 @@ namespace SybeRix
 
                 ServicePointManager.Expect100Continue = true;
 
-                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+                string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
 
-                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+                string[] certificates = System.IO.Directory.GetFiles(certificateFolder, "*.cer");
 
                 if (certificates.Length != 0)
                 {
@@ -555,12 +554,12 @@ namespace SybeRix
                 fulfil.CreateDetl = new initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentCreateDetl { CreateDateTime = DateTime.Now, CreatedBy = lanid };
 
 
-                initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentResponse res1 = epb.initiateCustomerMarketSurveyFulfillment(fulfil);
+                initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentResponse response = epb.initiateCustomerMarketSurveyFulfillment(fulfil);
 
                 // A null response throws here and goes to the catch, so no survey event is raised.
-                log.Debug("TextChat_CsatSurvey: CSAT URL: " + res1.SurveyMsg);
+                log.Debug("TextChat_CsatSurvey: CSAT URL: " + response.SurveyMsg);
 
-                CustomerSurveyCsat<string> custsurveycsat = new CustomerSurveyCsat<string>(res1.SurveyMsg);
+                CustomerSurveyCsat<string> custsurveycsat = new CustomerSurveyCsat<string>(response.SurveyMsg);
                 List<object> ListInstances = new List<object> { custsurveycsat };
                 string jsonDataValue = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(ListInstances);
                 AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, Convert.ToInt32(interactionid), eventName, jsonDataValue);
@@ -593,9 +592,9 @@ namespace SybeRix
 
                 ServicePointManager.Expect100Continue = true;
 
-                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+                string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
 
-                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+                string[] certificates = System.IO.Directory.GetFiles(certificateFolder, "*.cer");
 
                 if (certificates.Length != 0)
                 {
@@ -612,23 +611,20 @@ namespace SybeRix
                     }
                 }
 
-                CustProfInqService.MsgDetl msgv = new CustProfInqService.MsgDetl
+                epb.MsgDetlValue = new CustProfInqService.MsgDetl
                 {
                     MsgVersion = "4.0",
                     MsgUID = ucid + System.DateTime.Now.ToString("yyyyMMddHHmmss"),
                     SvcVersion = "4.5.0"
 
                 };
-                epb.MsgDetlValue = msgv;
 
                 // The value logged is built again from the clock and can differ from the MsgUID
                 // sent.
                 String msgUID = ucid + System.DateTime.Now.ToString("yyyyMMddHHmmss");
                 log.Debug("CustProfInq: MsgUID is " + msgUID);
 
-                CustProfInqService.RqClient reqClient = new CustProfInqService.RqClient { RqClientId = "VTM", RqClientOrg = "0001", RqClientCtry = "SG" };
-
-                CustProfInqService.Trace tcep = new CustProfInqService.Trace { RqDateTime = DateTime.Now, RqClient = reqClient };
+                CustProfInqService.Trace trace = new CustProfInqService.Trace { RqDateTime = DateTime.Now, RqClient = new CustProfInqService.RqClient { RqClientId = "VTM", RqClientOrg = "0001", RqClientCtry = "SG" } };
 
                 string[] split;
                 try
@@ -638,92 +634,92 @@ namespace SybeRix
                 }
                 catch (Exception) { }
 
-                tcep.Items = new object[1];
+                trace.Items = new object[1];
                 CustProfInqService.Operator op = new CustProfInqService.Operator();
                 op.OpLoginId = lanid;
                 op.OpRole = CustProfInqService.OperatorOpRole.TELLER;
-                tcep.Items[0] = op;
-                epb.TraceValue = tcep;
+                trace.Items[0] = op;
+                epb.TraceValue = trace;
 
-                CustProfInqService.CustProfInq custp = new CustProfInqService.CustProfInq();
+                CustProfInqService.CustProfInq request = new CustProfInqService.CustProfInq();
 
                 CustProfInqService.CISCustId custid = new CustProfInqService.CISCustId();
                 custid.CISCIN = cin;
                 custid.CISCINsfx = cinSuffix;
-                custp.Item = custid;
-                custp.CommonRq = new CustProfInqService.CommonRq { OrgCode = "0001", ChannelId = "98" };
+                request.Item = custid;
+                request.CommonRq = new CustProfInqService.CommonRq { OrgCode = "0001", ChannelId = "98" };
 
-                CustProfInqService.CustProfInqResponse custrsp = epb.CustProfInq(custp);
+                CustProfInqService.CustProfInqResponse response = epb.CustProfInq(request);
 
-                CustProfileInq custReBody = new CustProfileInq();
-                custReBody.FullName = custrsp.CustName.FullName;
-                custReBody.Salutation = custrsp.CustName.Salutation;
-                custReBody.CustType = custrsp.CustType;
-                custReBody.Industry = custrsp.Industry;
-                custReBody.IndustryDesc = custrsp.IndustryDesc;
+                CustProfileInq profile = new CustProfileInq();
+                profile.FullName = response.CustName.FullName;
+                profile.Salutation = response.CustName.Salutation;
+                profile.CustType = response.CustType;
+                profile.Industry = response.Industry;
+                profile.IndustryDesc = response.IndustryDesc;
 
                 // Item1 holds the personal details. A response whose Item1 is another type, such as
                 // a company's, leaves them empty.
-                CustProfInqService.CustProfInqResponsePersonDetl itemData = custrsp.Item1 as CustProfInqService.CustProfInqResponsePersonDetl ?? new CustProfInqService.CustProfInqResponsePersonDetl();
-                custReBody.BirthDate = itemData.BirthDate;
-                custReBody.Gender = itemData.Gender;
-                custReBody.Nationality = itemData.Nationality;
-                custReBody.NationalityDesc = itemData.NationalityDesc;
-                custReBody.ResCity = itemData.ResCity;
-                custReBody.ResCtry = itemData.ResCtry;
-                custReBody.Race = itemData.Race;
-                custReBody.MaritalStatus = itemData.MaritalStatus;
-                custReBody.MaritalStatusDesc = itemData.MaritalStatusDesc;
-                custReBody.EmpName = itemData.EmpName;
-                custReBody.OccupationGrp = itemData.OccupationGrp;
-                custReBody.GSTResident = custrsp.GSTResident;
+                CustProfInqService.CustProfInqResponsePersonDetl personDetl = response.Item1 as CustProfInqService.CustProfInqResponsePersonDetl ?? new CustProfInqService.CustProfInqResponsePersonDetl();
+                profile.BirthDate = personDetl.BirthDate;
+                profile.Gender = personDetl.Gender;
+                profile.Nationality = personDetl.Nationality;
+                profile.NationalityDesc = personDetl.NationalityDesc;
+                profile.ResCity = personDetl.ResCity;
+                profile.ResCtry = personDetl.ResCtry;
+                profile.Race = personDetl.Race;
+                profile.MaritalStatus = personDetl.MaritalStatus;
+                profile.MaritalStatusDesc = personDetl.MaritalStatusDesc;
+                profile.EmpName = personDetl.EmpName;
+                profile.OccupationGrp = personDetl.OccupationGrp;
+                profile.GSTResident = response.GSTResident;
 
-                CustProfInqService.CustProfInqResponsePhoneDetl custprofrsdsppD = custrsp.PhoneDetl[0];
+                CustProfInqService.CustProfInqResponsePhoneDetl phoneDetl = response.PhoneDetl[0];
                 
-                custReBody.PhoneInternalId = custprofrsdsppD.PhoneInternalId;
-                custReBody.PhoneType = custprofrsdsppD.Phone.PhoneType;
-                custReBody.PhoneNum = custprofrsdsppD.Phone.PhoneNum;
-                custReBody.PhoneUsage = custprofrsdsppD.PhoneUsage;
+                profile.PhoneInternalId = phoneDetl.PhoneInternalId;
+                profile.PhoneType = phoneDetl.Phone.PhoneType;
+                profile.PhoneNum = phoneDetl.Phone.PhoneNum;
+                profile.PhoneUsage = phoneDetl.PhoneUsage;
 
-                CustProfInqService.CustProfInqResponseEmailDetl profrspedD = custrsp.EmailDetl[0];
+                CustProfInqService.CustProfInqResponseEmailDetl emailDetl = response.EmailDetl[0];
 
-                custReBody.EmailAddrType = profrspedD.EmailAddrDetl.EmailAddrType;
-                custReBody.EmailAddr = profrspedD.EmailAddrDetl.EmailAddr;
-                custReBody.PrefEmail = profrspedD.PrefEmail;
-                custReBody.EmailSourceDesc = profrspedD.EmailSourceDesc;
-                custReBody.EmailLastUpdDate = profrspedD.LastUpdDate;
-                custReBody.LastUpdTime = profrspedD.LastUpdTime;
+                profile.EmailAddrType = emailDetl.EmailAddrDetl.EmailAddrType;
+                profile.EmailAddr = emailDetl.EmailAddrDetl.EmailAddr;
+                profile.PrefEmail = emailDetl.PrefEmail;
+                profile.EmailSourceDesc = emailDetl.EmailSourceDesc;
+                profile.EmailLastUpdDate = emailDetl.LastUpdDate;
+                profile.LastUpdTime = emailDetl.LastUpdTime;
 
-                CustProfInqService.CustProfInqResponseCustAddrDetl profrspcD = custrsp.CustAddrDetl[0];
+                CustProfInqService.CustProfInqResponseCustAddrDetl addrDetl = response.CustAddrDetl[0];
 
-                custReBody.AddrType = profrspcD.AddrType;
-                custReBody.AddrLine = profrspcD.CustAddr.AddrLine[0];
-                custReBody.Block = profrspcD.CustAddr.Block;
-                custReBody.Level = profrspcD.CustAddr.Level;
-                custReBody.Unit = profrspcD.CustAddr.Unit;
-                custReBody.PostalCode = profrspcD.CustAddr.PostalCode;
+                profile.AddrType = addrDetl.AddrType;
+                profile.AddrLine = addrDetl.CustAddr.AddrLine[0];
+                profile.Block = addrDetl.CustAddr.Block;
+                profile.Level = addrDetl.CustAddr.Level;
+                profile.Unit = addrDetl.CustAddr.Unit;
+                profile.PostalCode = addrDetl.CustAddr.PostalCode;
 
-                custReBody.LastUpdDate = custrsp.LastUpdDate;
-                custReBody.LastUpdMainUnit = custprofrsdsppD.LastUpdMainUnit;
-                custReBody.LastUpdId = custprofrsdsppD.LastUpdId;
+                profile.LastUpdDate = response.LastUpdDate;
+                profile.LastUpdMainUnit = phoneDetl.LastUpdMainUnit;
+                profile.LastUpdId = phoneDetl.LastUpdId;
 
-                CustProfInqService.CustProfInqResponseCustStatusDetl custstdD = custrsp.CustStatusDetl[0];
+                CustProfInqService.CustProfInqResponseCustStatusDetl statusDetl = response.CustStatusDetl[0];
 
-                custReBody.CustStatus = custstdD.CustStatus;
-                custReBody.CustStatusDesc = custstdD.CustStatusDesc;
-                custReBody.CustStatusRemarks = custrsp.CustStatusRemarks;
+                profile.CustStatus = statusDetl.CustStatus;
+                profile.CustStatusDesc = statusDetl.CustStatusDesc;
+                profile.CustStatusRemarks = response.CustStatusRemarks;
 
-                CustProfInqService.CustProfInqResponseCustOwnerDetl costcodrsD = custrsp.CustOwnerDetl[0];
+                CustProfInqService.CustProfInqResponseCustOwnerDetl ownerDetl = response.CustOwnerDetl[0];
 
-                custReBody.CustOwner = costcodrsD.CustOwner;
-                custReBody.CustOwnerDesc = costcodrsD.CustOwnerDesc;
-                custReBody.SegLevel1 = costcodrsD.CustSegDetl.SegLevel1;
-                custReBody.SegLevel2 = costcodrsD.CustSegDetl.SegLevel2;
-                custReBody.SegLevel3 = costcodrsD.CustSegDetl.SegLevel3;
-                custReBody.OfficerName = costcodrsD.OfficerDetl[3].OfficerName;
-                custReBody.RelationshipStartDate = costcodrsD.RelationshipStartDate;
+                profile.CustOwner = ownerDetl.CustOwner;
+                profile.CustOwnerDesc = ownerDetl.CustOwnerDesc;
+                profile.SegLevel1 = ownerDetl.CustSegDetl.SegLevel1;
+                profile.SegLevel2 = ownerDetl.CustSegDetl.SegLevel2;
+                profile.SegLevel3 = ownerDetl.CustSegDetl.SegLevel3;
+                profile.OfficerName = ownerDetl.OfficerDetl[3].OfficerName;
+                profile.RelationshipStartDate = ownerDetl.RelationshipStartDate;
 
-                CustomerProfileInq<CustProfileInq> custprofileinq = new CustomerProfileInq<CustProfileInq>(custReBody);
+                CustomerProfileInq<CustProfileInq> custprofileinq = new CustomerProfileInq<CustProfileInq>(profile);
 
                 List<object> ListInstances = new List<object> { custprofileinq };
 
@@ -758,9 +754,9 @@ namespace SybeRix
                 // other outgoing HTTPS connection in the process is limited to TLS 1.2 as well.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-                string certPath1 = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
+                string certificateFolder = ConfigurationManager.AppSettings["CertificateFolder"].ToString();
 
-                string[] certificates = System.IO.Directory.GetFiles(certPath1, "*.cer");
+                string[] certificates = System.IO.Directory.GetFiles(certificateFolder, "*.cer");
 
                 if (certificates.Length != 0)
                 {
@@ -775,22 +771,19 @@ namespace SybeRix
                     }
                 }
 
-                retrieveCin.MsgDetl msgv = new retrieveCin.MsgDetl
+                epb.MsgDetlValue = new retrieveCin.MsgDetl
                 {
                     MsgVersion = "4.0",
                     MsgUID = kcin + System.DateTime.Now.ToString("yyyyMMddHHmmss"),
                     SvcVersion = "4.4.0"
                 };
-                epb.MsgDetlValue = msgv;
 
                 String msgUID = kcin + System.DateTime.Now.ToString("yyyyMMddHHmmss");
                 // The log prefix names TextChat_CsatSurvey even though this is the CIN lookup, so
                 // search logs for both names.
                 log.Debug("TextChat_CsatSurvey: MsgUID is " + msgUID);
 
-                retrieveCin.RqClient reqClient = new retrieveCin.RqClient { RqClientId = "TMAC", RqClientOrg = "0001", RqClientCtry = "SG" };
-
-                epb.TraceValue = new retrieveCin.Trace { RqDateTime = DateTime.Now, RqClient = reqClient };
+                epb.TraceValue = new retrieveCin.Trace { RqDateTime = DateTime.Now, RqClient = new retrieveCin.RqClient { RqClientId = "TMAC", RqClientOrg = "0001", RqClientCtry = "SG" } };
 
                 // This is a fixed system operator with an OFFICER1 role, not the agent's LAN ID as
                 // in the other calls.
@@ -800,26 +793,25 @@ namespace SybeRix
                 op.OpRole = retrieveCin.OperatorOpRole.OFFICER1;
                 epb.TraceValue.Items[0] = op;
 
-                retrieveCin.CustNameSrh rc = new retrieveCin.CustNameSrh();
-                retrieveCin.CommonRq cm = new retrieveCin.CommonRq { OrgCode = "0001", ChannelId = "96" };
+                retrieveCin.CustNameSrh request = new retrieveCin.CustNameSrh();
 
-                rc.CommonRq = cm;
-                rc.ProdCode = "0179";
-                rc.AcctId = kcin;
+                request.CommonRq = new retrieveCin.CommonRq { OrgCode = "0001", ChannelId = "96" };
+                request.ProdCode = "0179";
+                request.AcctId = kcin;
 
-                retrieveCin.CustNameSrhResponse responseData = epb.queryParty(rc);
+                retrieveCin.CustNameSrhResponse responseData = epb.queryParty(request);
 
-                TextChat_RetrieveCin tRC = new TextChat_RetrieveCin();
+                TextChat_RetrieveCin result = new TextChat_RetrieveCin();
 
                 // Only the first party returned is used. An empty CustDetl throws, and so does an
                 // Item that is not a CISCustId, and both give the empty result.
                 retrieveCin.CISCustId cisCustId = (retrieveCin.CISCustId)responseData.CustDetl[0].Item;
-                tRC.Cin = cisCustId.CISCIN;
-                tRC.CinSuffix = cisCustId.CISCINsfx;
+                result.Cin = cisCustId.CISCIN;
+                result.CinSuffix = cisCustId.CISCINsfx;
                 log.Debug("TextChat_RetrieveCin: Cin is: " + cisCustId.CISCIN);
                 log.Debug("TextChat_RetrieveCin: CinSuffix is: " + cisCustId.CISCINsfx);
 
-                return tRC;
+                return result;
             }
             catch (Exception e)
             {

@@ -45,13 +45,13 @@ namespace SybeRix
             data.Add(customData);
 
             string jsonData = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(
-                data.ToList());
+                data);
 
 
 
             // The interaction must exist before its model can be looked up and before events can
             // be attached to its id.
-            int interactionidO = AMACWebServerCustomLayer.AMACCustomLayer.CreateDummyVoiceInteraction(deviceid);
+            int interactionID = AMACWebServerCustomLayer.AMACCustomLayer.CreateDummyVoiceInteraction(deviceid);
 
             try
             {
@@ -64,7 +64,7 @@ namespace SybeRix
                 string sourceIndicator = otherDataValues.FirstOrDefault(x => x.Key == "SOURCEINDICATOR").Value;
                 string callbackChannel = sourceIndicator + "_Callback";
                 log.Debug("callbackChannel" + callbackChannel);
-                AMACWebServerLogic.Interactions.Interaction interaction = AMACWebServerCustomLayer.AMACCustomLayer.GetInteraction(deviceid, interactionidO.ToString());
+                AMACWebServerLogic.Interactions.Interaction interaction = AMACWebServerCustomLayer.AMACCustomLayer.GetInteraction(deviceid, interactionID.ToString());
                 interaction.InteractionData.SubSessionId = sessionid;
                 interaction.InteractionData.SubChannel = callbackChannel;
             }
@@ -75,7 +75,7 @@ namespace SybeRix
 
             // The custom layer event is queued before the agent session is invoked, so the desktop
             // already has the data when the incoming event arrives. Both carry the same jsonData.
-            AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, interactionidO,
+            AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid, interactionID,
           "VoiceCallbackReceivedEvent",
          jsonData,
           false,
@@ -83,15 +83,15 @@ namespace SybeRix
 
             try
             {
-                log.Debug("Calling InvokeAgentSessionEvent for " + deviceid + ":" + interactionidO);
+                log.Debug("Calling InvokeAgentSessionEvent for " + deviceid + ":" + interactionID);
                 AgentSession agentSession = AgentSessionManager.GetAgentSesison(deviceid);
 
-                CustomLayerRepeatablePriorityEvent evt1 = new CustomLayerRepeatablePriorityEvent()
+                CustomLayerRepeatablePriorityEvent eventData = new CustomLayerRepeatablePriorityEvent()
                 {
 
                     EventName = "Custom_VoiceCallbackReceivedEvent",
                     JsonData = jsonData,
-                    InteractionID = interactionidO
+                    InteractionID = interactionID
                 };
 
                 // The same event object is passed both inside InvokeOtherData and as its own
@@ -102,9 +102,9 @@ namespace SybeRix
                     null,
                     null,
                     null,
-                    new DataModel.InvokeOtherData() { IUIEvent = evt1 },
-                    evt1,
-                    Convert.ToString(interactionidO));
+                    new DataModel.InvokeOtherData() { IUIEvent = eventData },
+                    eventData,
+                    Convert.ToString(interactionID));
             }
             catch (Exception ex)
             {
@@ -210,28 +210,28 @@ namespace SybeRix
 
                 // The message id has one-second resolution, 14 digits, year first. Two requests in
                 // the same second carry the same MsgUID.
-                string MsgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
-                DigiInKaiHistory.retrieveChatHistory jObj = new DigiInKaiHistory.retrieveChatHistory();
-                serviceProxy.MsgDetlValue = new DigiInKaiHistory.MsgDetl() { MsgUID = MsgUID };
-                log.Debug("Voice_LoadVAChatHistory: MsgUid is " + MsgUID);
+                string msgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
+                DigiInKaiHistory.retrieveChatHistory request = new DigiInKaiHistory.retrieveChatHistory();
+                serviceProxy.MsgDetlValue = new DigiInKaiHistory.MsgDetl() { MsgUID = msgUID };
+                log.Debug("Voice_LoadVAChatHistory: MsgUid is " + msgUID);
                 serviceProxy.TraceValue = new DigiInKaiHistory.Trace()
                 {
                     RqDateTime = DateTime.Now,
                     RqClient = new DigiInKaiHistory.RqClient(){RqClientId = soiRqClientId, RqClientCtry = soiRqClientCtry,}
                 };
 
-                jObj.CommonRq = new DigiInKaiHistory.CommonRq()
+                request.CommonRq = new DigiInKaiHistory.CommonRq()
                 {
                     OrgCode = soiOrgCode,
                     RqSysRef = "",
                 };
                 // cif is sent as the alternate internal customer id, and ItemElementName must name
                 // that choice for the serializer.
-                jObj.Item = cif;
-                jObj.ItemElementName = DigiInKaiHistory.ItemChoiceType1.AltCustInternalId;
+                request.Item = cif;
+                request.ItemElementName = DigiInKaiHistory.ItemChoiceType1.AltCustInternalId;
                 // The window is the 90 days ending at the moment of the call, in server local
                 // time.
-                jObj.DateTimeRange = new DigiInKaiHistory.retrieveChatHistoryDateTimeRange
+                request.DateTimeRange = new DigiInKaiHistory.retrieveChatHistoryDateTimeRange
                 {
                     StartDateTime = DateTime.Now.AddDays(-90),
                     StartDateTimeSpecified = true,
@@ -239,11 +239,11 @@ namespace SybeRix
                     EndDateTimeSpecified = true,
                 };
 
-                jObj.SessionId = "";
+                request.SessionId = "";
 
 
                 log.Debug("Voice_LoadVAChatHistory. calling retrieveChatHistory");
-                DigiInKaiHistory.retrieveChatHistoryResponse response = (DigiInKaiHistory.retrieveChatHistoryResponse)serviceProxy.retrieveChatHistory(jObj);
+                DigiInKaiHistory.retrieveChatHistoryResponse response = serviceProxy.retrieveChatHistory(request);
                 log.Debug("Voice_LoadVAChatHistory. calling retrieveChatHistory done");
 
                 // A null response or null detail list still produces an event, with an empty
@@ -255,25 +255,25 @@ namespace SybeRix
                     if (response.ChatHistoryDetl != null)
                     {
                         log.Debug("Voice_LoadVAChatHistory. retrieveChatHistory response.ChatHistoryDetl has "+ response.ChatHistoryDetl.Length.ToString() + " items");
-                        foreach (var v in response.ChatHistoryDetl)
+                        foreach (var detail in response.ChatHistoryDetl)
                         {
                             // One record is flattened per request/response pair, and the session
                             // and intent fields are repeated on each. A session with a null
                             // ChatRec throws, and the whole history is dropped.
-                            foreach (var vc in v.ChatRec)
+                            foreach (var rec in detail.ChatRec)
                             {
                                 // Timestamps are rendered as 8 date digits, a space, then 6 time
                                 // digits. For example, 09:05:07 renders its time part as "090507".
                                 data.Add(new Voice_VAChatRecord()
                                 {
                                     InteractionID = interactionid,
-                                    SessionID = v.SessionId,
-                                    Intent = v.Intent,
-                                    SubIntent = v.SubIntent,
-                                    RequestMessage = vc.ChatRq,
-                                    RequestMessageDateTime = vc.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
-                                    ReponseMessage = vc.ChatRs,
-                                    ReponseMessageDateTime = vc.ChatRsDateTime.ToString("yyyyMMdd HHmmss"),
+                                    SessionID = detail.SessionId,
+                                    Intent = detail.Intent,
+                                    SubIntent = detail.SubIntent,
+                                    RequestMessage = rec.ChatRq,
+                                    RequestMessageDateTime = rec.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
+                                    ReponseMessage = rec.ChatRs,
+                                    ReponseMessageDateTime = rec.ChatRsDateTime.ToString("yyyyMMdd HHmmss"),
                                 });
                             }
                         }
@@ -284,10 +284,10 @@ namespace SybeRix
                 else
                     log.Debug("Voice_LoadVAChatHistory. retrieveChatHistory response is null");
 
-                var cc = new { VAChatHistory = data };
-                var custom1 = new List<object>();
-                custom1.Add(cc);
-                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(custom1);
+                var reply = new { VAChatHistory = data };
+                var instances = new List<object>();
+                instances.Add(reply);
+                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(instances);
 
                 // interactionid must be numeric. Otherwise Convert.ToInt32 throws after the remote
                 // call, and the fetched history is discarded. Null converts to 0.
@@ -343,24 +343,24 @@ namespace SybeRix
 
 
 
-                string MsgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
-                DigiIndonesiaKaiHistory.retrieveChatHistory jObj = new DigiIndonesiaKaiHistory.retrieveChatHistory();
-                serviceProxy.MsgDetlValue = new DigiIndonesiaKaiHistory.MsgDetl() { MsgUID = MsgUID };
-                log.Debug("Voice_LoadVAChatHistoryID: MsgUid is " + MsgUID);
+                string msgUID = DateTime.Now.ToString("yyyyMMddHHmmss");
+                DigiIndonesiaKaiHistory.retrieveChatHistory request = new DigiIndonesiaKaiHistory.retrieveChatHistory();
+                serviceProxy.MsgDetlValue = new DigiIndonesiaKaiHistory.MsgDetl() { MsgUID = msgUID };
+                log.Debug("Voice_LoadVAChatHistoryID: MsgUid is " + msgUID);
                 serviceProxy.TraceValue = new DigiIndonesiaKaiHistory.Trace()
                 {
                     RqDateTime = DateTime.Now,
                     RqClient = new DigiIndonesiaKaiHistory.RqClient() { RqClientId = soiRqClientId, RqClientCtry = soiRqClientCtry, }
                 };
 
-                jObj.CommonRq = new DigiIndonesiaKaiHistory.CommonRq()
+                request.CommonRq = new DigiIndonesiaKaiHistory.CommonRq()
                 {
                     OrgCode = soiOrgCode,
                     RqSysRef = "",
                 };
-                jObj.Item = cif;
-                jObj.ItemElementName = DigiIndonesiaKaiHistory.ItemChoiceType1.AltCustInternalId;
-                jObj.DateTimeRange = new DigiIndonesiaKaiHistory.retrieveChatHistoryDateTimeRange
+                request.Item = cif;
+                request.ItemElementName = DigiIndonesiaKaiHistory.ItemChoiceType1.AltCustInternalId;
+                request.DateTimeRange = new DigiIndonesiaKaiHistory.retrieveChatHistoryDateTimeRange
                 {
                     StartDateTime = DateTime.Now.AddDays(-90),
                     StartDateTimeSpecified = true,
@@ -368,11 +368,11 @@ namespace SybeRix
                     EndDateTimeSpecified = true,
                 };
 
-                jObj.SessionId = "";
+                request.SessionId = "";
 
 
                 log.Debug("Voice_LoadVAChatHistoryID. calling retrieveChatHistory");
-                DigiIndonesiaKaiHistory.retrieveChatHistoryResponse response = (DigiIndonesiaKaiHistory.retrieveChatHistoryResponse)serviceProxy.retrieveChatHistory(jObj);
+                DigiIndonesiaKaiHistory.retrieveChatHistoryResponse response = serviceProxy.retrieveChatHistory(request);
                 log.Debug("Voice_LoadVAChatHistoryID. calling retrieveChatHistory done");
 
                 List<Voice_VAChatRecord> data = new List<Voice_VAChatRecord>();
@@ -382,20 +382,20 @@ namespace SybeRix
                     if (response.ChatHistoryDetl != null)
                     {
                         log.Debug("Voice_LoadVAChatHistoryID. retrieveChatHistory response.ChatHistoryDetl has "+ response.ChatHistoryDetl.Length.ToString() + " items");
-                        foreach (var v in response.ChatHistoryDetl)
+                        foreach (var detail in response.ChatHistoryDetl)
                         {
-                            foreach (var vc in v.ChatRec)
+                            foreach (var rec in detail.ChatRec)
                             {
                                 data.Add(new Voice_VAChatRecord()
                                 {
                                     InteractionID = interactionid,
-                                    SessionID = v.SessionId,
-                                    Intent = v.Intent,
-                                    SubIntent = v.SubIntent,
-                                    RequestMessage = vc.ChatRq,
-                                    RequestMessageDateTime = vc.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
-                                    ReponseMessage = vc.ChatRs,
-                                    ReponseMessageDateTime = vc.ChatRsDateTime.ToString("yyyyMMdd HHmmss"),
+                                    SessionID = detail.SessionId,
+                                    Intent = detail.Intent,
+                                    SubIntent = detail.SubIntent,
+                                    RequestMessage = rec.ChatRq,
+                                    RequestMessageDateTime = rec.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
+                                    ReponseMessage = rec.ChatRs,
+                                    ReponseMessageDateTime = rec.ChatRsDateTime.ToString("yyyyMMdd HHmmss"),
                                 });
                             }
                         }
@@ -406,10 +406,10 @@ namespace SybeRix
                 else
                     log.Debug("Voice_LoadVAChatHistoryID. retrieveChatHistory response is null");
 
-                var cc = new { VAChatHistory = data };
-                var custom1 = new List<object>();
-                custom1.Add(cc);
-                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(custom1);
+                var reply = new { VAChatHistory = data };
+                var instances = new List<object>();
+                instances.Add(reply);
+                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(instances);
 
                 AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid,
                     Convert.ToInt32(interactionid),
@@ -454,7 +454,7 @@ namespace SybeRix
 
 
 
-                SGLiveChatKaiHistory.retrieveChatHistory jObj = new SGLiveChatKaiHistory.retrieveChatHistory();
+                SGLiveChatKaiHistory.retrieveChatHistory request = new SGLiveChatKaiHistory.retrieveChatHistory();
                 serviceProxy.MsgDetlValue = new SGLiveChatKaiHistory.MsgDetl()
                 {
                     MsgVersion = "4.0",
@@ -490,16 +490,16 @@ namespace SybeRix
 
 
 
-                jObj.CommonRq = new SGLiveChatKaiHistory.CommonRq()
+                request.CommonRq = new SGLiveChatKaiHistory.CommonRq()
                 {
                     OrgCode = "0001",
                     ChannelId = "96",
                     RqSysRef = ""
                 };
                 // kcin is used both as the customer id and as the message id prefix.
-                jObj.Item = kcin;
-                jObj.ItemElementName = SGLiveChatKaiHistory.ItemChoiceType1.AltCustInternalId;
-                jObj.DateTimeRange = new SGLiveChatKaiHistory.retrieveChatHistoryDateTimeRange
+                request.Item = kcin;
+                request.ItemElementName = SGLiveChatKaiHistory.ItemChoiceType1.AltCustInternalId;
+                request.DateTimeRange = new SGLiveChatKaiHistory.retrieveChatHistoryDateTimeRange
                 {
                     StartDateTime = DateTime.Now.AddDays(-90),
                     StartDateTimeSpecified = true,
@@ -507,12 +507,12 @@ namespace SybeRix
                     EndDateTimeSpecified = true,
                 };
 
-                jObj.SessionId = "";
-                jObj.ChatSysId = "KAIS";
+                request.SessionId = "";
+                request.ChatSysId = "KAIS";
 
 
                 log.Debug("Voice_LoadVAChatHistoryForSG. calling retrieveChatHistory");
-                SGLiveChatKaiHistory.retrieveChatHistoryResponse response = (SGLiveChatKaiHistory.retrieveChatHistoryResponse)serviceProxy.retrieveChatHistory(jObj);
+                SGLiveChatKaiHistory.retrieveChatHistoryResponse response = serviceProxy.retrieveChatHistory(request);
                 log.Debug("Voice_LoadVAChatHistoryForSG. calling retrieveChatHistory done");
 
                 List<Voice_VAChatRecord> data = new List<Voice_VAChatRecord>();
@@ -522,20 +522,20 @@ namespace SybeRix
                     if (response.ChatHistoryDetl != null)
                     {
                         log.Debug("Voice_LoadVAChatHistoryForSG. retrieveChatHistory response.ChatHistoryDetl has "+ response.ChatHistoryDetl.Length.ToString() + " items");
-                        foreach (var v in response.ChatHistoryDetl)
+                        foreach (var detail in response.ChatHistoryDetl)
                         {
-                            foreach (var vc in v.ChatRec)
+                            foreach (var rec in detail.ChatRec)
                             {
                                 data.Add(new Voice_VAChatRecord()
                                 {
                                     InteractionID = interactionid,
-                                    SessionID = v.SessionId,
-                                    Intent = v.Intent,
-                                    SubIntent = v.SubIntent,
-                                    RequestMessage = vc.ChatRq,
-                                    RequestMessageDateTime = vc.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
-                                    ReponseMessage = vc.ChatRs,
-                                    ReponseMessageDateTime = vc.ChatRsDateTime.ToString("yyyyMMdd HHmmss"),
+                                    SessionID = detail.SessionId,
+                                    Intent = detail.Intent,
+                                    SubIntent = detail.SubIntent,
+                                    RequestMessage = rec.ChatRq,
+                                    RequestMessageDateTime = rec.ChatRqDateTime.ToString("yyyyMMdd HHmmss"),
+                                    ReponseMessage = rec.ChatRs,
+                                    ReponseMessageDateTime = rec.ChatRsDateTime.ToString("yyyyMMdd HHmmss"),
                                 });
                             }
                         }
@@ -546,10 +546,10 @@ namespace SybeRix
                 else
                     log.Debug("Voice_LoadVAChatHistoryForSG. retrieveChatHistory response is null");
 
-                var cc = new { VAChatHistory = data };
-                var custom1 = new List<object>();
-                custom1.Add(cc);
-                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(custom1);
+                var reply = new { VAChatHistory = data };
+                var instances = new List<object>();
+                instances.Add(reply);
+                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(instances);
 
                 AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid,
                     Convert.ToInt32(interactionid),
@@ -637,8 +637,8 @@ namespace SybeRix
                     MsgUID = ucid + DateTime.Now.ToString("yyyyMMddHHmmss"),
                     SvcVersion = "4.1.0"
                 };
-                string MsgUID = ucid + DateTime.Now.ToString("yyyyMMddHHmmss");
-                log.Debug("Voice_CsatSurvey: MsgUID is " + MsgUID);
+                string msgUID = ucid + DateTime.Now.ToString("yyyyMMddHHmmss");
+                log.Debug("Voice_CsatSurvey: MsgUID is " + msgUID);
                 serviceProxy.TraceValue = new SybeRix.initiateCSATSurvey.Trace()
                 {
                     RqDateTime = DateTime.Now,
@@ -662,29 +662,29 @@ namespace SybeRix
                             OpRole = SybeRix.initiateCSATSurvey.OperatorOpRole.TELLER  
                         } };
 
-                SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillment jObj = new SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillment();
+                SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillment request = new SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillment();
                 SybeRix.initiateCSATSurvey.CISCustId cisCustId = new SybeRix.initiateCSATSurvey.CISCustId();
                 cisCustId.CISCIN = cin;
                 cisCustId.CISCINsfx = cinSuffix;
-                jObj.Item = cisCustId;
+                request.Item = cisCustId;
 
-                jObj.CommonRq = new SybeRix.initiateCSATSurvey.CommonRq()
+                request.CommonRq = new SybeRix.initiateCSATSurvey.CommonRq()
                 {
                     OrgCode = "0001",
                     ChannelId = "96"
                 };
-                jObj.CustSeg = segment;
-                jObj.SurveyCat = "CHAT";
-                jObj.FuncType = "NEW";
+                request.CustSeg = segment;
+                request.SurveyCat = "CHAT";
+                request.FuncType = "NEW";
                 // ucid ties the survey to the telephony call. intent and brand travel in the
                 // business request type and subtype fields.
-                jObj.CustTelephonyRef = ucid;
-                jObj.RelatedProdType = channel;
-                jObj.BizRqType = intent;//intent
-                jObj.BizRqSubType = brand;//brand
-                jObj.BizRqStatus = "Done";
+                request.CustTelephonyRef = ucid;
+                request.RelatedProdType = channel;
+                request.BizRqType = intent;
+                request.BizRqSubType = brand;
+                request.BizRqStatus = "Done";
                 // CreatedBy receives the LAN id after the domain is removed.
-                jObj.CreateDetl = new SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentCreateDetl()
+                request.CreateDetl = new SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentCreateDetl()
                 {
                     CreateDateTime = DateTime.Now,
                     CreatedBy = lanid
@@ -693,14 +693,14 @@ namespace SybeRix
 
                 // A null response throws on SurveyMsg and is logged by the catch, so no event is
                 // sent.
-                SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentResponse response = serviceProxy.initiateCustomerMarketSurveyFulfillment(jObj);
+                SybeRix.initiateCSATSurvey.initiateCustomerMarketSurveyFulfillmentResponse response = serviceProxy.initiateCustomerMarketSurveyFulfillment(request);
                 log.Debug("Voice_CsatSurvey: CSAT URL: " + response.SurveyMsg);
-                var cc = new {
+                var survey = new {
                     surveyURL = response.SurveyMsg
                 };
-                var custom1 = new List<object>();
-                custom1.Add(cc);
-                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(custom1);
+                var instances = new List<object>();
+                instances.Add(survey);
+                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(instances);
 
                 AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid,
                     Convert.ToInt32(interactionid),
@@ -760,8 +760,8 @@ namespace SybeRix
                     MsgUID = ucid + DateTime.Now.ToString("yyyyMMddHHmmss"),
                     SvcVersion = "4.5.0"
                 };
-                string MsgUID = ucid + DateTime.Now.ToString("yyyyMMddHHmmss");
-                log.Debug("CustProfInq: MsgUID is " + MsgUID);
+                string msgUID = ucid + DateTime.Now.ToString("yyyyMMddHHmmss");
+                log.Debug("CustProfInq: MsgUID is " + msgUID);
                 serviceProxy.TraceValue = new SybeRix.CustProfInqService.Trace()
                 {
                     RqDateTime = DateTime.Now,
@@ -785,15 +785,15 @@ namespace SybeRix
                             OpRole = SybeRix.CustProfInqService.OperatorOpRole.TELLER  
                         } };
 
-                SybeRix.CustProfInqService.CustProfInq jObj = new SybeRix.CustProfInqService.CustProfInq();
+                SybeRix.CustProfInqService.CustProfInq request = new SybeRix.CustProfInqService.CustProfInq();
                 SybeRix.CustProfInqService.CISCustId cisCustId = new SybeRix.CustProfInqService.CISCustId();
                 cisCustId.CISCIN = cin;
                 cisCustId.CISCINsfx = cinSuffix;
-                jObj.Item = cisCustId;
+                request.Item = cisCustId;
 
                 // This service is called with channel "98", while the other SG calls here use
                 // "96".
-                jObj.CommonRq = new SybeRix.CustProfInqService.CommonRq()
+                request.CommonRq = new SybeRix.CustProfInqService.CommonRq()
                 {
                     OrgCode = "0001",
                     ChannelId = "98"
@@ -806,24 +806,25 @@ namespace SybeRix
                 // address, status and owner lists. It also needs one address line and at least
                 // four officer entries; any missing piece throws, and the whole profile is lost,
                 // not only that field. A company-type Item1 leaves the personal details empty.
-                SybeRix.CustProfInqService.CustProfInqResponse response = serviceProxy.CustProfInq(jObj);
-                var cc = new CustProfileInq {
+                SybeRix.CustProfInqService.CustProfInqResponse response = serviceProxy.CustProfInq(request);
+                var personDetl = response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl;
+                var profile = new CustProfileInq {
                     FullName = response.CustName.FullName,
                     Salutation = response.CustName.Salutation,
                     CustType = response.CustType,
                     Industry = response.Industry,
                     IndustryDesc = response.IndustryDesc,
-                    BirthDate = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.BirthDate,
-                    Gender = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.Gender,
-                    Nationality = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.Nationality,
-                    NationalityDesc = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.NationalityDesc,
-                    ResCity = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.ResCity,
-                    ResCtry = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.ResCtry,
-                    Race = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.Race,
-                    MaritalStatus = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.MaritalStatus,
-                    MaritalStatusDesc = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.MaritalStatusDesc,
-                    EmpName = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.EmpName,
-                    OccupationGrp = (response.Item1 as SybeRix.CustProfInqService.CustProfInqResponsePersonDetl)?.OccupationGrp,
+                    BirthDate = personDetl?.BirthDate,
+                    Gender = personDetl?.Gender,
+                    Nationality = personDetl?.Nationality,
+                    NationalityDesc = personDetl?.NationalityDesc,
+                    ResCity = personDetl?.ResCity,
+                    ResCtry = personDetl?.ResCtry,
+                    Race = personDetl?.Race,
+                    MaritalStatus = personDetl?.MaritalStatus,
+                    MaritalStatusDesc = personDetl?.MaritalStatusDesc,
+                    EmpName = personDetl?.EmpName,
+                    OccupationGrp = personDetl?.OccupationGrp,
                     GSTResident = response.GSTResident,
                     PhoneInternalId = response.PhoneDetl[0].PhoneInternalId,
                     PhoneType = response.PhoneDetl[0].Phone.PhoneType,
@@ -855,9 +856,9 @@ namespace SybeRix
                     OfficerName = response.CustOwnerDetl[0].OfficerDetl[3].OfficerName,
                     RelationshipStartDate = response.CustOwnerDetl[0].RelationshipStartDate
                 };
-                var custom1 = new List<object>();
-                custom1.Add(new { CustProfile = cc });
-                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(custom1);
+                var instances = new List<object>();
+                instances.Add(new { CustProfile = profile });
+                string jsonResult = AMACWebServerCustomLayer.AMACCustomLayer.ConvertToJSON(instances);
 
                 
                 AMACWebServerCustomLayer.AMACCustomLayer.AddCustomLayerEvent(deviceid,
@@ -909,10 +910,10 @@ namespace SybeRix
                     MsgUID = kcin + DateTime.Now.ToString("yyyyMMddHHmmss"),
                     SvcVersion = "4.4.0"
                 };
-                string MsgUID = kcin + DateTime.Now.ToString("yyyyMMddHHmmss");
+                string msgUID = kcin + DateTime.Now.ToString("yyyyMMddHHmmss");
                 // The log label reads Voice_CsatSurvey, but this line belongs to
                 // Voice_RetrieveCin; search logs accordingly.
-                log.Debug("Voice_CsatSurvey: MsgUID is " + MsgUID);
+                log.Debug("Voice_CsatSurvey: MsgUID is " + msgUID);
                 serviceProxy.TraceValue = new SybeRix.retrieveCin.Trace()
                 {
                     RqDateTime = DateTime.Now,
@@ -932,17 +933,17 @@ namespace SybeRix
                             OpRole = SybeRix.retrieveCin.OperatorOpRole.OFFICER1  
                         } };
 
-                SybeRix.retrieveCin.CustNameSrh jObj = new SybeRix.retrieveCin.CustNameSrh();
-                jObj.CommonRq = new SybeRix.retrieveCin.CommonRq()
+                SybeRix.retrieveCin.CustNameSrh request = new SybeRix.retrieveCin.CustNameSrh();
+                request.CommonRq = new SybeRix.retrieveCin.CommonRq()
                 {
                     OrgCode = "0001",
                     ChannelId = "96"
                 };
-                jObj.ProdCode = "0179";
-                jObj.AcctId = kcin;
+                request.ProdCode = "0179";
+                request.AcctId = kcin;
 
                 
-                SybeRix.retrieveCin.CustNameSrhResponse response = serviceProxy.queryParty(jObj);
+                SybeRix.retrieveCin.CustNameSrhResponse response = serviceProxy.queryParty(request);
                 Voice_RetrieveCin returnVal = new Voice_RetrieveCin();
 
                 // Only the first match is used. It must carry a CISCustId item; an empty list or
